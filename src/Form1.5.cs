@@ -1,0 +1,502 @@
+using System;
+using System.Collections;
+using System.Windows.Forms;
+using System.IO;
+using System.IO.Ports;
+using System.Globalization;
+using System.Management;
+using DevExpress.XtraCharts;
+
+namespace RENTERO
+{
+    public partial class Form1 : Form
+    {
+        #region RENTERO Communications
+
+        // sends the WMI/E85 settings to the RENTERO
+        private void N2Osend(object sender, EventArgs e)
+        {
+
+            // Nothing is sent and the log is not paused unless N2Ovalid passes.
+            if (N2Ovalid() == false)
+            {
+                //do nothing
+            }
+            else
+            {
+
+                // The frame is the 0x54 start byte, 24 data bytes and the 0x24 end byte at index
+                // 25. Only the first 26 of the 100 bytes are ever sent.
+                Byte[] rom_lines = new Byte[100];
+                Byte[] tempbyte = new Byte[1];
+
+                rom_lines[0] = 0x54;
+
+                // Pressure entered by the user is multiplied by this factor before it is sent. The
+                // factor depends on the TMAP sensor type: "1" gives 7.045, "2" gives 5.909, and
+                // any other text gives 10.
+                double ctemp_boost = 0;
+
+                // Logging is paused before the frame is written, so incoming log traffic does not
+                // interleave with the settings bytes on the port.
+                pauseToolStripMenuItem_Click2(null,null);
+  
+                //tmap sensor
+                if (tmap_sensor.Text.Equals("1"))
+                {
+                    ctemp_boost = 7.045;
+                }
+                else if (tmap_sensor.Text.Equals("2"))
+                {
+                    ctemp_boost = 5.909;
+                }
+                else
+                {
+                    ctemp_boost = 10;
+                }
+   
+                
+                try
+                {
+
+                // e85_bits is copied into one byte below, and it must hold exactly 8 bits for that
+                // byte to be filled. BitArray.CopyTo puts bit 0 in the least significant position,
+                // so checkbox n maps to value 2^n. For example, bits 0 and 2 give 5.
+                e85_bits[0] = e85_bit0.Checked;
+                    e85_bits[1] = e85_bit1.Checked;
+                    e85_bits[2] = e85_bit2.Checked;
+                    e85_bits[3] = e85_bit3.Checked;
+                    e85_bits[4] = e85_bit4.Checked;
+                    e85_bits[5] = e85_bit5.Checked;
+                    e85_bits[6] = e85_bit6.Checked;
+                    // bits[6] has already been captured above, so clearing the box here does not
+                    // change this frame. The cleared box shows on screen and goes out on the next
+                    // send.
+                    if (country.Text.Contains("States"))
+                    {
+                        e85_bit6.Checked = false;
+                    }
+                    e85_bits[7] = e85_bit7.Checked;
+                
+                // tempbyte gets the packed E85 option byte. It is placed in two slots of the
+                // frame.
+                e85_bits.CopyTo(tempbyte, 0);
+
+                // Each field takes two bytes from WordToBytes. For example, with sensor "1", 10
+                // psi becomes 10 * 7.045 = 70.45. Convert.ToInt32 rounds that to the nearest
+                // integer, so 70 is sent. Values that are not numbers throw here and go to the
+                // catch.
+                rom_lines[1] = WordToBytes(Convert.ToInt32(Convert.ToDouble(n1minpsi.Text, CultureInfo.InvariantCulture) * ctemp_boost))[0];
+                rom_lines[2] = WordToBytes(Convert.ToInt32(Convert.ToDouble(n1minpsi.Text, CultureInfo.InvariantCulture) * ctemp_boost))[1];
+
+
+                // All integer fields are parsed with the invariant culture, so the text must be
+                // plain digits with an optional sign. Any other text throws.
+                rom_lines[3] = WordToBytes(Convert.ToInt32(n1enabled.Text, CultureInfo.InvariantCulture))[0];
+                rom_lines[4] = WordToBytes(Convert.ToInt32(n1enabled.Text, CultureInfo.InvariantCulture))[1];
+                // Slots 5 and 6 both carry the same packed E85 byte.
+                rom_lines[5] = tempbyte[0];
+                rom_lines[6] = tempbyte[0];
+                rom_lines[7] = WordToBytes(Convert.ToInt32(n1minrpm.Text, CultureInfo.InvariantCulture))[0];
+                rom_lines[8] = WordToBytes(Convert.ToInt32(n1minrpm.Text, CultureInfo.InvariantCulture))[1];
+
+                rom_lines[9] = WordToBytes(Convert.ToInt32(n1maxrpm.Text, CultureInfo.InvariantCulture))[0];
+                rom_lines[10] = WordToBytes(Convert.ToInt32(n1maxrpm.Text, CultureInfo.InvariantCulture))[1];
+                rom_lines[11] = WordToBytes(Convert.ToInt32(n1ramprate.Text, CultureInfo.InvariantCulture))[0];
+                rom_lines[12] = WordToBytes(Convert.ToInt32(n1ramprate.Text, CultureInfo.InvariantCulture))[1];
+
+                rom_lines[13] = WordToBytes(Convert.ToInt32(virtual_ff_offset.Text, CultureInfo.InvariantCulture))[0];
+                rom_lines[14] = WordToBytes(Convert.ToInt32(virtual_ff_offset.Text, CultureInfo.InvariantCulture))[1];
+
+                rom_lines[15] = WordToBytes(Convert.ToInt32(m1methhard.Text, CultureInfo.InvariantCulture))[0];
+                rom_lines[16] = WordToBytes(Convert.ToInt32(m1methhard.Text, CultureInfo.InvariantCulture))[1];
+                rom_lines[17] = WordToBytes(Convert.ToInt32(methrange.Text, CultureInfo.InvariantCulture))[0];
+                rom_lines[18] = WordToBytes(Convert.ToInt32(methrange.Text, CultureInfo.InvariantCulture))[1];
+
+                rom_lines[19] = WordToBytes(Convert.ToInt32(n1mingear.Text, CultureInfo.InvariantCulture))[0];
+                rom_lines[20] = WordToBytes(Convert.ToInt32(n1mingear.Text, CultureInfo.InvariantCulture))[1];
+
+                rom_lines[21] = WordToBytes(Convert.ToInt32(n1minafr.Text, CultureInfo.InvariantCulture))[0];
+                rom_lines[22] = WordToBytes(Convert.ToInt32(n1minafr.Text, CultureInfo.InvariantCulture))[1];
+
+                rom_lines[23] = WordToBytes(Convert.ToInt32(n1minadvance.Text, CultureInfo.InvariantCulture))[0];
+                rom_lines[24] = WordToBytes(Convert.ToInt32(n1minadvance.Text, CultureInfo.InvariantCulture))[1];
+                }
+                catch
+                {
+                    MessageBox.Show("Failed");
+                }
+                // The end marker and the send happen whether or not the try block completed.
+                rom_lines[25] = 0x24;
+                // Bytes are sent one at a time, so sending 26 bytes costs 26 times msDELAY2 in
+                // sleep.
+                SERoutBYTES(rom_lines, 26);
+                status_update("WMI/E85 Settings Saved!");
+            }
+        }
+        /// <summary>
+        /// Sends a string one character at a time, sleeping msDELAY2 after each character. Nothing
+        /// is sent if the port is closed.
+        /// </summary>
+        private void SERout(String lc_output)
+        {
+            try
+            {
+                if (Port1.IsOpen)
+                {
+                    while (lc_output.Length > 0)
+                    {
+                        // When bluetooth_port is false, characters go straight to the serial port.
+                        // Otherwise they go through the Bluetooth path.
+                        if (bluetooth_port.Equals(false))
+                        {
+                            Port1.Write(lc_output.Substring(0, 1));
+                        }
+                        else
+                        {
+                            // If Bluetooth is not connected, the method returns at once and the
+                            // rest of the string is dropped without a status message.
+                            if (bluetooth_connected.Equals(false))
+                                return;
+                            // A failed Bluetooth character resets the link. The loop then
+                            // continues with the remaining characters, and the failed one is not
+                            // retried.
+                            if (bluetooth_out(lc_output.Substring(0, 1)).Equals(false))
+                            {
+                                status_update("Failed to complete bluetooth output");
+                                reset_bluetooth();
+                            }
+                        }
+                        lc_output = lc_output.Substring(1);
+                        System.Threading.Thread.Sleep(msDELAY2);
+                    }
+                }
+            }
+            catch
+            {
+                // lc_output has been shortened as characters were sent, so this reports only the
+                // part that was not sent.
+                status_update("Failed to send output: " + lc_output);
+            }
+        }
+
+
+        /// <summary>
+        /// Sends the first tosend bytes of b, one byte per write, with msDELAY2 between writes.
+        /// tosend must not exceed b.Length. An index past the end throws, and the catch stops the
+        /// rest of the send.
+        /// </summary>
+        private void SERoutBYTES(Byte[] b, int tosend)
+        {
+            // This is a single-byte buffer, reused for every byte on the Bluetooth path.
+            Byte[] tempbyte = new Byte[1];
+            try
+            {
+                if (Port1.IsOpen)
+                {
+                    for (int i = 0; i < tosend; i++)
+                    {
+
+                        // Routing here checks bluetooth_port but not bluetooth_connected, so
+                        // Bluetooth bytes go out without the connection check that SERout makes.
+                        if (bluetooth_port.Equals(true))
+                        {
+                            tempbyte[0] = b[i];
+                            bluetooth_out_bytes(tempbyte);
+                        }
+                        else
+                        {
+                            Port1.Write(b, i, 1);
+                        }
+
+                        System.Threading.Thread.Sleep(msDELAY2);
+                    }
+                }
+            }
+            catch
+            {
+                // Byte[].ToString gives the type name, not the contents.
+                status_update("Failed to send bytes " + b.ToString());
+            }
+        }
+
+        // fast serial send
+        private void SERout_FAST(String lc_output) 
+        {
+
+            try
+            {
+           // Unlike SERout, this opens the port itself when it is closed. It uses the port chosen
+           // in commportB at 9600 baud, 8 data bits, no parity and one stop bit.
+           if (!Port1.IsOpen)
+                {
+                    Port1.PortName = find_port(commportB.Text);
+                    Port1.BaudRate = 9600;
+                    Port1.StopBits = StopBits.One;
+                    Port1.DataBits = 8;
+                    Port1.Parity = Parity.None;
+                    Port1.Open();
+                }
+
+                if (Port1.IsOpen)
+                {
+                    // The whole string goes out in one write with no per-character delay. Every
+                    // exception in this method is swallowed.
+                    Port1.Write(lc_output);
+                }
+            }
+            catch
+            {
+            }
+        }
+        #endregion
+
+
+
+
+        // SAVE TO FILE FEATURE
+        private void loadToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            practice_write();
+        }
+
+ 
+        /// <summary>
+        /// Writes three parts to one CSV file. First comes a header row and a value row with the
+        /// configuration. Then comes a header row and a value row with more settings and the
+        /// nitrous fields. Last comes the log header and one row per sample. In each value row, the
+        /// field order must match its header, including the empty ",," separator columns.
+        /// </summary>
+        private void export_excel()
+        {
+            try
+            {
+                String CSV = "";
+                Byte[] tempbyte = new Byte[1];
+                Byte[] tempbyte2 = new Byte[1];
+                if (ll_logging_active)
+                {
+                    // Logging is paused first, so dataPOS and inDATA do not change while they are
+                    // being written.
+                    pauseToolStripMenuItem_Click(null, null);
+                }
+                int high_boost = 0;
+                for (int i = 0; i < dataPOS; i++)
+                {
+                    if (inDATA[i].tps > 90)
+                    {
+                        high_boost++;
+                    }
+                }
+
+                SaveFileDialog save_dialog = new SaveFileDialog();
+                save_dialog.Title = "CSV Log Export";
+                save_dialog.Filter = "CSV files (*.csv)|*.csv|All files (*.*)|*.*";
+                save_dialog.FilterIndex = 1;
+                save_dialog.RestoreDirectory = true;
+                // The default file name is the current local time in yyMMdd_HHmm form, with no
+                // extension. The extension comes from the chosen filter.
+                save_dialog.FileName = DateTime.Now.ToString("yyMMdd_HHmm", CultureInfo.InvariantCulture);
+
+                // Cancelling the dialog writes nothing and shows no status message.
+                if (save_dialog.ShowDialog() == DialogResult.OK)
+                {
+
+                    // FileMode.Create overwrites an existing file with the same name.
+                    FileStream fsco = new FileStream(save_dialog.FileName, FileMode.Create, FileAccess.Write);
+                    StreamWriter writer_first = new StreamWriter(fsco);
+
+                    // The E85 and FUD option bytes are packed from their bit arrays so they can be
+                    // written as bit lists like "0_2_ON".
+                    e85_bits.CopyTo(tempbyte, 0);
+                    fud_bits.CopyTo(tempbyte2, 0);
+                    writer_first.WriteLine("Firmware,Interface,RENTERO_MAC_Address,TMAP_V,Learned_Ign,DWP,MethTriggerMode,FF,MethSafeMode,MethAdd,MethScale,MethPSI,VIN,E85_Setup,VFF_Offset,,fuel_30,fuel_35,fuel_40,fuel_45,fuel_50,fuel_55,fuel_60,fuel_65,fuel_70,map6_15,map6_20,map6_25,map6_30,map6_35,map6_40,map6_45,map6_50,map6_55,map6_60,map6_65,map6_70");
+                    CSV = JB4firmware.Text + "," + JB4interface.Text + "," + (JB4address.Text).ToString(CultureInfo.InvariantCulture) + "," + (ambientv.Text).ToString(CultureInfo.InvariantCulture)
+                        + "," + (avgigndrop.Text).ToString(CultureInfo.InvariantCulture) + "," + (m1lagfix.Text).ToString(CultureInfo.InvariantCulture) + "," + (meth_trigger.Text).ToString(CultureInfo.InvariantCulture)
+                        + "," + (feed_forward.Text).ToString(CultureInfo.InvariantCulture) + "," + (meth_safety.Text).ToString(CultureInfo.InvariantCulture)
+                        + "," + (m1methhard.Text).ToString(CultureInfo.InvariantCulture) + "," + (methrange.Text).ToString(CultureInfo.InvariantCulture)
+                        + "," + (n1minpsi.Text).ToString(CultureInfo.InvariantCulture);
+                    // The fuel row ends with nine values (fuel2500 to fuel6500), matching fuel_30
+                    // to fuel_70 in the header. The rpm row ends with twelve values (rpm1500 to
+                    // rpm7000), matching map6_15 to map6_70.
+                    CSV = CSV + "," + vin.Text.ToString() + "," + convert_to_bits(tempbyte[0].ToString()) + "," + virtual_ff_offset.Text
+                        + ",," + (fuel2500.Text).ToString(CultureInfo.InvariantCulture) + "," + (fuel3000.Text).ToString(CultureInfo.InvariantCulture)
+                        + "," + (fuel3500.Text).ToString(CultureInfo.InvariantCulture) + "," + (fuel4000.Text).ToString(CultureInfo.InvariantCulture)
+                        + "," + (fuel4500.Text).ToString(CultureInfo.InvariantCulture) + "," + (fuel5000.Text).ToString(CultureInfo.InvariantCulture)
+                        + "," + (fuel5500.Text).ToString(CultureInfo.InvariantCulture) + "," + (fuel6000.Text).ToString(CultureInfo.InvariantCulture)
+                        + "," + (fuel6500.Text).ToString(CultureInfo.InvariantCulture);
+
+                    CSV = CSV + "," + (rpm1500.Text).ToString(CultureInfo.InvariantCulture) + "," + (rpm2000.Text).ToString(CultureInfo.InvariantCulture)
+                        + "," + (rpm2500.Text).ToString(CultureInfo.InvariantCulture) + "," + (rpm3000.Text).ToString(CultureInfo.InvariantCulture)
+                        + "," + (rpm3500.Text).ToString(CultureInfo.InvariantCulture) + "," + (rpm4000.Text).ToString(CultureInfo.InvariantCulture)
+                        + "," + (rpm4500.Text).ToString(CultureInfo.InvariantCulture) + "," + (rpm5000.Text).ToString(CultureInfo.InvariantCulture)
+                        + "," + (rpm5500.Text).ToString(CultureInfo.InvariantCulture) + "," + (rpm6000.Text).ToString(CultureInfo.InvariantCulture)
+                        + "," + (rpm6500.Text).ToString(CultureInfo.InvariantCulture) + "," + (rpm7000.Text).ToString(CultureInfo.InvariantCulture);
+
+                    writer_first.WriteLine(CSV);
+
+                    writer_first.WriteLine("BoostSafety,PID Gain,AutoShiftRed,Fuel_OL,FUA,1st_limiter,2nd_limiter,3rd_limiter,Options,N20_TMAP,6CylMode,LastSafety,,duty_15,duty_20,duty_25,duty_30,duty_35,duty_40,duty_45,duty_50,duty_55,duty_60,duty_65,duty_70,,et_enabled,et_n1minrpm,et_n1maxrpm,et_n1ramprate,et_n1mingear,et_n1minadv,et_n1minafr");
+
+                    CSV = (m1boostlimit.Text).ToString(CultureInfo.InvariantCulture) + "," + (m1pidgain.Text).ToString(CultureInfo.InvariantCulture) + "," + (m1throttle.Text).ToString(CultureInfo.InvariantCulture)+ "," + (open_loop.Text).ToString(CultureInfo.InvariantCulture)
+                        + "," + (future_use_a.Text).ToString(CultureInfo.InvariantCulture) + "," + (boost_limit_1st.Text).ToString(CultureInfo.InvariantCulture) + "," + (boost_limit_2nd.Text).ToString(CultureInfo.InvariantCulture)
+                        + "," + (boost_limit_3rd.Text).ToString(CultureInfo.InvariantCulture) + "," + convert_to_bits(tempbyte2[0].ToString())+ "," + (tmap_sensor.Text).ToString(CultureInfo.InvariantCulture)
+                        + "," + (six_cyl_timing.Text).ToString(CultureInfo.InvariantCulture) + "," + (last_safety.Text).ToString(CultureInfo.InvariantCulture);
+
+                    CSV = CSV + ",," + (cps1500.Text).ToString(CultureInfo.InvariantCulture) + "," + (cps2000.Text).ToString(CultureInfo.InvariantCulture)
+                        + "," + (cps2500.Text).ToString(CultureInfo.InvariantCulture) + "," + (cps3000.Text).ToString(CultureInfo.InvariantCulture)
+                        + "," + (cps3500.Text).ToString(CultureInfo.InvariantCulture) + "," + (cps4000.Text).ToString(CultureInfo.InvariantCulture)
+                        + "," + (cps4500.Text).ToString(CultureInfo.InvariantCulture) + "," + (cps5000.Text).ToString(CultureInfo.InvariantCulture)
+                        + "," + (cps5500.Text).ToString(CultureInfo.InvariantCulture) + "," + (cps6000.Text).ToString(CultureInfo.InvariantCulture)
+                        + "," + (cps6500.Text).ToString(CultureInfo.InvariantCulture) + "," + (cps7000.Text).ToString(CultureInfo.InvariantCulture);
+
+                    CSV = CSV + ",," + (n1enabled.Text).ToString(CultureInfo.InvariantCulture) + "," + (n1minrpm.Text).ToString(CultureInfo.InvariantCulture)
+                        + "," + (n1maxrpm.Text).ToString(CultureInfo.InvariantCulture) + "," + (n1ramprate.Text).ToString(CultureInfo.InvariantCulture)
+                        + "," + (n1mingear.Text).ToString(CultureInfo.InvariantCulture) + "," + (n1minadvance.Text).ToString(CultureInfo.InvariantCulture)
+                        + "," + (n1minafr.Text).ToString(CultureInfo.InvariantCulture);
+
+
+
+                    writer_first.WriteLine(CSV);
+                    writer_first.WriteLine("timestamp,rpm,ecu_psi,target,boost,pedal,iat,fuelen,wgdc,throttle,fp_h,ign_1,avg_ign,calc_torque,trims,dme_bt,meth,fp_l,afr,gear,ff,load,clock,map,afr2,ign_2,ign_3,ign_4,ign_5,ign_6,oilf,waterf,transf,e85,boost2,trims2,mph");
+
+                    // Only samples below dataPOS are written. With no samples, the file holds just
+                    // the settings rows and the log header.
+                    for (int i = 0; i < dataPOS; i++)
+                    {
+                        CSV = inDATA[i].timestamp.ToString("0.0.##", CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].rpm.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].dmeboost.ToString("0.0.##", CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].dmetarget.ToString("0.0.##", CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].boost.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].tps.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].iat.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].fuel.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].pwm.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].accel.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].fuelp.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].ignadv.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].avgign.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].afr.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].egt.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].dmebt.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].meth.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].oiltemp.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].afr2.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].gear.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].ffpid.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].cps.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].clock.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].map.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].kr_1.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].kr_2.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].kr_3.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].kr_4.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].kr_5.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].kr_6.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].oilf.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].waterf.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].transf.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].e85.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].boost2.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].trims2.ToString(CultureInfo.InvariantCulture) + ",";
+                        CSV += inDATA[i].mph.ToString(CultureInfo.InvariantCulture);
+                        writer_first.WriteLine(CSV);
+                    }
+                    writer_first.Close();
+                    status_update("Export Complete");
+                }
+            }
+            catch
+            {
+                status_update("Unable to export CSV");
+            }
+        }
+
+        /// <summary>
+        /// Turns a decimal byte string into a list of its set bit positions, lowest first, joined
+        /// by "_" and ending in "_ON". For example, "5" gives "0_2_ON" and "0" gives "NONE".
+        /// Convert.ToByte throws for text that is not a number or for values above 255.
+        /// </summary>
+        private string convert_to_bits(string input)
+        {
+            string close = "";
+            BitArray bits = new BitArray(new byte[] { Convert.ToByte(input) });
+            for (int i = 0; i < 8; i++)
+            {
+                if (bits[i])
+                {
+                    if (!close.Equals(""))
+                        close += "_";
+                    close += i;
+                }
+            }
+            if (close.Equals(""))
+                close = "NONE";
+            else close += "_ON";
+            return close;
+        }
+
+        private string parse_fud(string input)
+        {
+            try
+            {
+                Byte _2;
+                // The input can be either a raw byte value or a bit list written by
+                // convert_to_bits. Numbers are turned into the list form first, so both forms set
+                // the checkboxes the same way.
+                if (Byte.TryParse(input, NumberStyles.Integer, null, out _2))
+                {
+                    input = convert_to_bits(input);
+                }
+                // Contains("n_") works because every bit index in the list is followed by "_",
+                // either a separator or "_ON". "NONE" contains no digits, so it clears all eight
+                // boxes.
+                fud_bit0.Checked = input.Contains("0_");
+                fud_bit1.Checked = input.Contains("1_");
+                fud_bit2.Checked = input.Contains("2_");
+                fud_bit3.Checked = input.Contains("3_");
+                fud_bit4.Checked = input.Contains("4_");
+                fud_bit5.Checked = input.Contains("5_");
+                fud_bit6.Checked = input.Contains("6_");
+                fud_bit7.Checked = input.Contains("7_");
+
+                // The returned value is the bit-list form when the input was numeric. Otherwise it
+                // is the input unchanged.
+                return input;
+            }
+            catch
+            {
+                return input;
+            }
+        }
+
+        private void parse_e85(string input)
+        {
+            try
+            {
+
+                Byte _;
+                // This follows the same rules as parse_fud, except that nothing is returned and
+                // any exception is swallowed.
+                if (Byte.TryParse(input, NumberStyles.Integer, null, out _))
+                {
+                    input = convert_to_bits(input);
+                }
+
+                e85_bit0.Checked = input.Contains("0_");
+                e85_bit1.Checked = input.Contains("1_");
+                e85_bit2.Checked = input.Contains("2_");
+                e85_bit3.Checked = input.Contains("3_");
+                e85_bit4.Checked = input.Contains("4_");
+                e85_bit5.Checked = input.Contains("5_");
+                e85_bit6.Checked = input.Contains("6_");
+                e85_bit7.Checked = input.Contains("7_");
+            }
+            catch
+            {
+            }
+        }
+
+
+    }
+}

@@ -1,0 +1,464 @@
+#region Using Directives
+
+using System;
+using System.IO.Ports;
+using System.Drawing.Imaging;
+using System.Windows.Forms;
+using System.Windows;
+
+#endregion
+
+namespace RENTERO
+{
+	/// <summary>
+	/// Main Class for RENTERO Updater
+	/// </summary>
+	public partial class Form1:Form
+	{
+		/// <summary>
+		/// Returns true only when every map field parses and lies in its range. Fields are checked
+		/// in a fixed order, and the first failure shows a message, moves focus to the offending
+		/// box and returns false, so later fields go unchecked until that one is corrected.
+		/// </summary>
+		private bool MAP1valid()
+		{
+			// Check if Values are within range
+			Int16 x;
+			// gtest is the upper boost limit shared by the rpm targets, the boost safety failsafe
+			// and the per-gear boost limits, so it must be set before any of those checks.
+			decimal y,gtest;
+			
+			// The tmap_sensor text picks the boost ceiling: "1" gives 36.1, "2" gives 43, and any
+			// other text gives 25. The platform test also yields 25, so for now the platform value
+			// does not change the result.
+			if(tmap_sensor.Text.Equals("1"))
+				gtest = Convert.ToDecimal("36.1", System.Globalization.CultureInfo.InvariantCulture);
+			else if(tmap_sensor.Text.Equals("2"))
+				gtest = Convert.ToDecimal("43");
+			else if(platform == 10 || platform == 32 ||
+				   platform == 5)
+				gtest = Convert.ToDecimal("25");
+			else gtest = Convert.ToDecimal("25");
+						
+			// Convert.ToDecimal throws rather than returning false when the text is empty or not a
+			// number, so a bad entry raises an exception instead of showing the range message.
+			// Invariant culture means a dot is always the decimal separator.
+			y = Convert.ToDecimal(cps1500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > 100) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
+				cps1500.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(cps2000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > 100) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
+				cps2000.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(cps2500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > 100) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
+				cps2500.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(cps3000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > 100) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
+				cps3000.Focus();
+				return false;
+			}
+			
+			y=Convert.ToDecimal(cps3500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > 100) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
+				cps3500.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(cps4000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > 100) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
+				cps4000.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(cps4500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > 100) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
+				cps4500.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(cps5000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > 100) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
+				cps5000.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(cps5500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > 100) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
+				cps5500.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(cps6000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > 100) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
+				cps6000.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(cps6500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > 100) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
+				cps6500.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(cps7000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > 100) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
+				cps7000.Focus();
+				return false;
+			}
+			
+			// These fields accept 0 to 100 inclusive, and fractional values such as 99.5 pass.
+			y=Convert.ToDecimal(boost_limit_3rd.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > 100) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
+				boost_limit_3rd.Focus();
+				return false;
+			}
+			
+			// Fuel values accept 0 to 200 inclusive.
+			y=Convert.ToDecimal(fuel2500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > 200) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0-200");
+				fuel2500.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(fuel3000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > 200) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0-200");
+				fuel3000.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(fuel3500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > 200) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0-200");
+				fuel3500.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(fuel4000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > 200) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0-200");
+				fuel4000.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(fuel4500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > 200) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0-200");
+				fuel4500.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(fuel5000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > 200) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0-200");
+				fuel5000.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(fuel5500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > 200) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0-200");
+				fuel5500.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(fuel6000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > 200) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0-200");
+				fuel6000.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(fuel6500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > 200) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0-200");
+				fuel6500.Focus();
+				return false;
+			}
+			
+			y=Convert.ToDecimal(six_cyl_timing.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > 200) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0-200");
+				six_cyl_timing.Focus();
+				return false;
+			}
+			
+			// Each rpm boost target must lie between 0 and gtest. With tmap_sensor "1", 36.1
+			// passes and 36.2 fails.
+			y=Convert.ToDecimal(rpm1500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > gtest) {
+				System.Windows.Forms.MessageBox.Show("Valid 1500rpm target is 0 - "+gtest, this.ToString());
+				rpm1500.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(rpm2000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > gtest) {
+				System.Windows.Forms.MessageBox.Show("Valid 2000rpm target is 0 - "+gtest, this.ToString());
+				rpm2000.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(rpm2500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > gtest) {
+				System.Windows.Forms.MessageBox.Show("Valid 2500rpm target is 0 - "+gtest, this.ToString());
+				rpm2500.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(rpm3000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > gtest) {
+				System.Windows.Forms.MessageBox.Show("Valid 3000rpm target is 0 - "+gtest, this.ToString());
+				rpm3000.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(rpm3500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > gtest) {
+				System.Windows.Forms.MessageBox.Show("Valid 3500rpm target is 0 - "+gtest, this.ToString());
+				rpm3500.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(rpm4000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > gtest) {
+				System.Windows.Forms.MessageBox.Show("Valid 4000rpm target is 0 - "+gtest, this.ToString());
+				rpm4000.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(rpm4500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > gtest) {
+				System.Windows.Forms.MessageBox.Show("Valid 4500rpm target is 0 - "+gtest, this.ToString());
+				rpm4500.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(rpm5000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > gtest) {
+				System.Windows.Forms.MessageBox.Show("Valid 5000rpm target is 0 - "+gtest, this.ToString());
+				rpm5000.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(rpm5500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > gtest) {
+				System.Windows.Forms.MessageBox.Show("Valid 5500rpm target is 0 - "+gtest, this.ToString());
+				rpm5500.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(rpm6000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > gtest) {
+				System.Windows.Forms.MessageBox.Show("Valid 6000rpm target is 0 - "+gtest, this.ToString());
+				rpm6000.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(rpm6500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > gtest) {
+				System.Windows.Forms.MessageBox.Show("Valid 6500rpm target is 0 - "+gtest, this.ToString());
+				rpm6500.Focus();
+				return false;
+			}
+			y=Convert.ToDecimal(rpm7000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > gtest) {
+				System.Windows.Forms.MessageBox.Show("Valid 7000rpm target is 0 - "+gtest, this.ToString());
+				rpm7000.Focus();
+				return false;
+			}
+			
+			// Convert.ToInt16 accepts only whole numbers, so "50.5" throws instead of failing the
+			// range check. Values outside -32768 to 32767 also throw.
+			x=Convert.ToInt16(meth_trigger.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( x < 0 || x > 100 ) {
+					System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
+					meth_trigger.Focus();
+					return false;
+				}
+			x=Convert.ToInt16(m1lagfix.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( x < 0 || x > 100 ) {
+					System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
+					m1lagfix.Focus();
+					return false;
+				}
+			
+			// The boost safety failsafe shares the same ceiling as the rpm targets.
+			y = Convert.ToDecimal(m1boostlimit.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > gtest ) {
+					System.Windows.Forms.MessageBox.Show("Valid boost safety failsafe is 0 - "+gtest, this.ToString());
+					m1boostlimit.Focus();
+					return false;
+				}
+			
+			// The feed forward maximum allows a wider range of 0 to 150.
+			x=Convert.ToInt16(feed_forward.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( x < 0 || x > 150 ) {
+					System.Windows.Forms.MessageBox.Show("Valid ffmax range is 0-150");
+					feed_forward.Focus();
+					return false;
+				}
+			
+			x=Convert.ToInt16(future_use_a.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( x < 0 || x > 100 ) {
+					System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
+					future_use_a.Focus();
+					return false;
+				}
+			
+			// Open loop fuel also allows 0 to 150.
+			x=Convert.ToInt16(open_loop.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( x < 0 || x > 150 ) {
+					System.Windows.Forms.MessageBox.Show("Valid open loop fuel setting is 0-150");
+					open_loop.Focus();
+					return false;
+				}
+			
+			x=Convert.ToInt16(meth_safety.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( x < 0 || x > 100 ) {
+					System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
+					open_loop.Focus();
+					return false;
+				}
+			x=Convert.ToInt16(m1throttle.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( x < 0 || x > 100 ) {
+					System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
+					m1throttle.Focus();
+					return false;
+				}
+			x=Convert.ToInt16(m1pidgain.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( x < 0 || x > 100 ) {
+					System.Windows.Forms.MessageBox.Show("Valid pidgain range is 0-100");
+					m1pidgain.Focus();
+					return false;
+				}
+			x=Convert.ToInt16(meth_safety.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( x < 0 || x > 100 ) {
+					System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
+					meth_safety.Focus();
+					return false;
+				}
+			
+			// The per-gear boost limits are held to gtest as well.
+			y = Convert.ToDecimal(boost_limit_1st.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > gtest ) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0 - "+gtest, this.ToString());
+				boost_limit_1st.Focus();
+				return false;
+			}
+			
+			y = Convert.ToDecimal(boost_limit_2nd.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > gtest ) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0 - "+gtest, this.ToString());
+				boost_limit_2nd.Focus();
+				return false;
+			}
+			
+			y = Convert.ToDecimal(boost_limit_3rd.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if( y < 0 || y > gtest ) {
+				System.Windows.Forms.MessageBox.Show("Valid range is 0 - "+gtest, this.ToString());
+				boost_limit_3rd.Focus();
+				return false;
+			}	
+			return true;
+		}
+		/// <summary>
+		/// Each character becomes its character code in uppercase hex with no padding or separator.
+		/// "AB" gives "4142", but a code below 16 gives only one digit, such as "A" for code 10.
+		/// </summary>
+		string ConvertAsciiToHex(string txt)
+		{
+			string hex = "";
+			int i;
+			for(i=0;i < txt.Length;i++) hex+= System.Convert.ToInt32(txt[i]).ToString("X");
+			return hex;
+		}
+		
+	
+		/// <summary>
+		/// Splits a 16-bit value into a high character and a low character. 1000 gives the
+		/// characters with codes 3 and 232.
+		/// </summary>
+		string WordToAscii(int input) {
+			int word1;
+			int word2;
+			
+			// Integer division already floors positive values, so 1000 / 256 gives 3 before the
+			// decimal conversion.
+			if(input > 255) {
+				decimal w1 = Math.Floor(System.Convert.ToDecimal(input / 256));
+				word1 = System.Convert.ToInt32(w1);
+				word2 = input - (word1*256);
+			}else{
+				word1 = 0;
+				word2 = input;
+			}
+			char ret1 = System.Convert.ToChar(word1);
+			char ret2 = System.Convert.ToChar(word2);
+			
+			return ret1.ToString()+ret2.ToString();
+		}
+		
+		/// <summary>
+		/// Big-endian split into two bytes. 1000 gives {3, 232} and 255 gives {0, 255}. The caller
+		/// should pass 0 to 65535, because the byte casts keep only the low 8 bits of each part.
+		/// </summary>
+		byte[] WordToBytes(int input) {
+			int word1;
+			int word2;
+			
+			if(input > 255) {
+				decimal w1 = Math.Floor(System.Convert.ToDecimal(input / 256));
+				word1 = System.Convert.ToInt32(w1);
+				word2 = input - (word1*256);
+			}else{
+				word1 = 0;
+				word2 = input;
+			}
+			byte[] ret = new byte[2];
+			ret[0] = (byte)word1;
+			ret[1] = (byte)word2;
+			
+			return ret;
+		}
+		
+	
+		/// <summary>
+		/// Both export menu handlers run the same CSV export.
+		/// </summary>
+		void exportToCSVToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			export_excel();
+		}
+		
+		void exportToCSVToolStripMenuItem_Click_1(object sender, EventArgs e)
+		{
+			export_excel();
+		}
+		/// <summary>
+		/// Connects first if the port is closed. If going online fails the load is abandoned, so
+		/// practice_write never runs on a closed port from this path.
+		/// </summary>
+		void loadMapToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if(! Port1.IsOpen) {
+				if(!goOnline())
+					return;
+			}
+			practice_write();
+		}
+		/// <summary>
+		/// The result of goOnline is ignored here, and any failure is left to goOnline to report.
+		/// </summary>
+		void connectToolStripMenuItem1_Click(object sender, EventArgs e)
+		{
+			goOnline();
+		}
+		void disconnectToolStripMenuItem1_Click(object sender, EventArgs e)
+		{
+			goOffLine();
+		}
+		/// <summary>
+		/// Closing the form goes through the normal form close path.
+		/// </summary>
+		void quitToolStripMenuItem_Click_1(object sender, EventArgs e)
+		{
+			this.Close();
+		}
+	}
+}

@@ -1,0 +1,709 @@
+namespace RENTERO
+{
+    using System;
+
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Windows.Forms;
+    using System.IO.Ports;
+    using System.Timers;
+    using Timer = System.Windows.Forms.Timer;
+    using System.ServiceProcess;
+    using DevExpress.XtraCharts;
+    using DevExpress.XtraCharts.Native;
+    using System.Drawing.Imaging;
+
+    using Microsoft.Win32;
+
+
+    using System.Collections;
+    using Bluegiga;
+    using System.Linq;
+    using System.Runtime;
+    using Environment = System.Environment;
+
+
+    public partial class Form1 : Form
+    {
+        /// <summary>
+        /// Size of the raw receive buffer byteIN; the constructor pre-fills every one of these
+        /// slots.
+        /// </summary>
+        private const int buffer_size = 2000;
+        private int byte_counter_end=0;
+        private int down_count=0;
+        private int platform=0;
+        private int board_type=0;
+        private int current_code_array=0;
+
+        String lc_lastrpm;
+
+
+        private int msDELAY;
+        private int msDELAY2;
+        private int boost_SCALE;
+        private int ln_lastCLOCK;
+        private int dataRANGE;
+        private int dataPOS;
+        private  bool ll_boost_sample = false;
+        private bool ll_logging_active;
+        private bool ll_wotonly;
+
+        private bool bluetooth_port = false;
+        private bool bluetooth_connected = false;
+        private bool bt_send_in_progress = false;
+        private int bt_rssi = 0;
+        private ushort bt_service=0x0d;
+        /// <summary>
+        /// Eight flags, one per e85_bit0..e85_bit7 check box.
+        /// </summary>
+        BitArray e85_bits = new BitArray(8);
+        /// <summary>
+        /// Eight flags, one per fud_bit0..fud_bit7 check box.
+        /// </summary>
+        BitArray fud_bits = new BitArray(8);
+   
+
+        // initialize serial port
+        private SerialPort Port1 = new SerialPort();
+
+        // bluetooth client
+        BGLib bglib = new BGLib();
+        /// <summary>
+        /// Six bytes, the length of a Bluetooth device address.
+        /// </summary>
+        byte[] mac_address = new byte[6];
+        
+       
+        private double startTick;
+        private System.Timers.Timer t1 = new System.Timers.Timer();
+        private System.Timers.Timer t2 = new System.Timers.Timer();
+        /// <summary>
+        /// A Windows Forms timer, so its Tick already runs on the UI thread, unlike t1 and t2.
+        /// </summary>
+        private  System.Windows.Forms.Timer t3 = new System.Windows.Forms.Timer();
+        /// <summary>
+        /// Pre-filled with '.' (0x2e) in the constructor, so any slot not yet written holds a dot,
+        /// never a zero byte.
+        /// </summary>
+        private byte[] byteIN = new byte[buffer_size];
+        private int byte_counter = 0;
+        /// <summary>
+        /// Fixed capacity of 5000 log points.
+        /// </summary>
+        private LogPoint[] inDATA = new LogPoint[5000];
+
+        private string[] code_array = new string[5000];
+        private  List<System.Windows.Forms.Control> cList;
+        /// <summary>
+        /// One slot per control in cList, at the same index. Capacity is 500, so a form with more
+        /// controls throws during setup.
+        /// </summary>
+        private ControlPoint[] resizeDATA = new ControlPoint[500];
+        /// <summary>
+        /// Room for at most 20 adapters.
+        /// </summary>
+        private BlueToothAdapters[] BTAdapters = new BlueToothAdapters[20];
+        SerialPortWatcher watcher = new SerialPortWatcher();
+
+        private IContainer components = null;
+
+        private Label status;
+        private MenuStrip menuStrip1;
+        private ToolStripMenuItem loggingToolStripMenuItem;
+        private ChartControl chartControl1;
+        private ToolStripMenuItem startToolStripMenuItem;
+        private ToolStripMenuItem pauseToolStripMenuItem;
+        private TabPage page1;
+        private TabPage page2;
+        protected TabControl tab1;
+        private DevExpress.XtraEditors.CheckButton checkButton7;
+        private DevExpress.XtraEditors.CheckButton checkButton5;
+        private DevExpress.XtraEditors.CheckButton checkButton4;
+        private DevExpress.XtraEditors.CheckButton checkButton3;
+        private DevExpress.XtraEditors.CheckButton checkButton2;
+        private DevExpress.XtraEditors.CheckButton checkButton1;
+        private Label label7;
+        private TextBox clock;
+        private Label label8;
+        private TextBox fuel;
+        private Label label6;
+        private TextBox pwm;
+        private Label label5;
+        private TextBox tps;
+        private Label label4;
+        private TextBox rpm;
+        private Label label3;
+        private TextBox iat;
+        private Label label2;
+        private TextBox boost;
+        private TextBox rpm1500;
+        private Label label20;
+        private Label label18;
+        private Label label14;
+        private Label label15;
+        private Label label16;
+        private Label label13;
+        private TextBox feed_forward;
+        private TextBox m1boostlimit;
+        private TextBox m1lagfix;
+        private TextBox m1throttle;
+        private TextBox m1pidgain;
+        private TextBox future_use_a;
+        private Label label25;
+        private ToolStripMenuItem zoomToolStripMenuItem;
+        private ToolStripMenuItem secondsToolStripMenuItem;
+        private ToolStripMenuItem secondsToolStripMenuItem1;
+        private ToolStripMenuItem secondsToolStripMenuItem2;
+        private ToolStripMenuItem secondsToolStripMenuItem4;
+        private Label label31;
+        private TextBox ambientv;
+        private DevExpress.XtraEditors.CheckButton checkButton6;
+        private DevExpress.XtraEditors.CheckButton checkButton9;
+        private Label label34;
+        private TextBox dmetarget;
+        private TextBox dmeboost;
+        private Label label35;
+        private DevExpress.XtraEditors.CheckButton checkButton8;
+        private TextBox meth_trigger;
+        private Label label37;
+        private Label label26;
+        private TextBox accel;
+        private Label label27;
+        private ToolStripMenuItem fileToolStripMenuItem;
+        private ToolStripMenuItem loadMapToolStripMenuItem;
+        private ToolStripMenuItem quitToolStripMenuItem;
+        private ToolStripMenuItem connectToolStripMenuItem1;
+        private ToolStripMenuItem disconnectToolStripMenuItem1;
+        private ToolStripMenuItem exportToolStripMenuItem1;
+        private ToolStripMenuItem toJPGToolStripMenuItem;
+        private ToolStripMenuItem toCSVToolStripMenuItem;
+        private TabPage tabPage1;
+        private Label label39;
+        private ToolStripMenuItem loadToolStripMenuItem;
+        private Label label40;
+        private TextBox maploaddelay;
+        private Label label41;
+        private Label label43;
+        private TextBox JB4interface;
+        private Label label42;
+        private TextBox JB4firmware;
+        private ToolStripMenuItem wOTONLYToolStripMenuItem;
+        private Label label45;
+        private TabPage tabPage2;
+        private TextBox n1ramprate;
+        private Label label58;
+        private TextBox n1maxrpm;
+        private Label label59;
+        private TextBox n1minrpm;
+        private Label label57;
+        private DevExpress.XtraEditors.CheckButton checkButton12;
+        private Label label53;
+        private TextBox n1minpsi;
+        private Label label54;
+        private TextBox n1enabled;
+        private Label label56;
+        private TextBox virtual_ff_offset;
+        private Label label60;
+        private DevExpress.XtraEditors.CheckButton checkButton13;
+        private DevExpress.XtraEditors.CheckButton checkButton11;
+        private Label label24;
+        private TextBox m1methhard;
+        private Label label23;
+        private TextBox fuelpressure;
+        private DevExpress.XtraEditors.CheckButton checkButton14;
+        private Label label19;
+        private TextBox afr;
+        private Label label66;
+        private TextBox avgign;
+        private Label label21;
+        private Label label67;
+        private TextBox open_loop;
+        private Label label68;
+        private TextBox ignadv;
+        private Label label78;
+        private DevExpress.XtraEditors.CheckButton checkButton16;
+        private TextBox boostSCALE;
+        private DevExpress.XtraEditors.CheckButton checkButton17;
+        private DevExpress.XtraEditors.CheckButton checkButton19;
+        private DevExpress.XtraEditors.CheckButton checkButton18;
+        private Label label11;
+        private Label label33;
+        private TextBox rpm5000;
+        private Label label38;
+        private TextBox rpm4500;
+        private Label label44;
+        private TextBox rpm4000;
+        private Label label47;
+        private TextBox rpm3500;
+        private Label label30;
+        private TextBox rpm3000;
+        private Label label32;
+        private TextBox rpm2500;
+        private Label label29;
+        private TextBox rpm2000;
+        private Label label17;
+        private Label label12;
+        private Label label48;
+        private TextBox rpm7000;
+        private Label label49;
+        private TextBox rpm6500;
+        private Label label50;
+        private TextBox rpm6000;
+        private Label label51;
+        private TextBox rpm5500;
+        private TextBox meth_safety;
+        private Label label64;
+        private TextBox boost_limit_2nd;
+        private Label label63;
+        private Label label65;
+        private TextBox boost_limit_1st;
+        private DevExpress.XtraEditors.CheckButton checkButton20;
+        private Label label70;
+        private TextBox egt;
+        private DevExpress.XtraEditors.CheckButton checkButton10;
+        private TextBox dmebt;
+        private Label label69;
+        private DevExpress.XtraEditors.CheckButton checkButton21;
+        private Label label71;
+        private TextBox meth;
+        private DevExpress.XtraEditors.CheckButton checkButton22;
+        private Label label72;
+        private TextBox oiltemp;
+        private Label fflevel;
+        private TextBox last_safety;
+        private Label label74;
+        private TextBox avgigndrop;
+        private TextBox methrange;
+        private Label label62;
+        private DevExpress.XtraEditors.CheckButton checkButton24;
+        private Label label75;
+        private TextBox CPS;
+        private Label label76;
+        private DevExpress.XtraEditors.CheckButton checkButton25;
+        private DevExpress.XtraEditors.CheckButton checkButton26;
+        private TextBox ffpid;
+        private Label label79;
+        private TextBox afr2;
+        private DevExpress.XtraEditors.CheckButton checkButton27;
+        private Label label80;
+        private TextBox gear;
+        private Label label83;
+        private DevExpress.XtraEditors.CheckButton checkButton23;
+        private Label n54_wheel1;
+        private Label n54_wheel4;
+        private Label n54_wheel3;
+        private TextBox tach;
+        private TextBox speedo;
+        private TextBox code_readout;
+        private DevExpress.XtraEditors.CheckButton checkButton28;
+        private DevExpress.XtraEditors.CheckButton checkButton29;
+        private TextBox n1minafr;
+        private Label label86;
+        private TextBox n1minadvance;
+        private Label label84;
+        private TextBox n1mingear;
+        private Label label85;
+        private Label label88;
+        private TextBox cps7000;
+        private TextBox cps6500;
+        private TextBox cps6000;
+        private TextBox cps5500;
+        private TextBox cps5000;
+        private TextBox cps4500;
+        private TextBox cps4000;
+        private TextBox cps3500;
+        private TextBox cps3000;
+        private TextBox cps2500;
+        private TextBox cps2000;
+        private TextBox cps1500;
+        private TextBox six_cyl_timing;
+        private TextBox fuel6500;
+        private TextBox fuel6000;
+        private TextBox fuel5500;
+        private TextBox fuel5000;
+        private TextBox fuel4500;
+        private TextBox fuel4000;
+        private TextBox fuel3500;
+        private TextBox fuel3000;
+        private TextBox fuel2500;
+        private TextBox boost_limit_3rd;
+        private TextBox tmap_sensor;
+        private Label n54_wheel2;
+        private ToolStripMenuItem secondsToolStripMenuItem3;
+        private DevExpress.XtraEditors.CheckButton checkButton35;
+        private TextBox kr6;
+        private Label label91;
+        private DevExpress.XtraEditors.CheckButton checkButton34;
+        private TextBox kr5;
+        private Label label90;
+        private DevExpress.XtraEditors.CheckButton checkButton33;
+        private Label label77;
+        private TextBox kr4;
+        private DevExpress.XtraEditors.CheckButton checkButton32;
+        private Label label28;
+        private TextBox kr3;
+        private DevExpress.XtraEditors.CheckButton checkButton31;
+        private Label label22;
+        private TextBox kr2;
+        private DevExpress.XtraEditors.CheckButton checkButton30;
+        private Label label10;
+        private TextBox kr1;
+        private Label label92;
+        private DevExpress.XtraEditors.CheckButton checkButton36;
+        private DevExpress.XtraEditors.CheckButton checkButton37;
+        private DevExpress.XtraEditors.CheckButton checkButton38;
+        private Label label94;
+        private Label label93;
+        private Label label87;
+        private Label label52;
+        private Label label95;
+        private Label label99;
+        private Label label98;
+        private Label label97;
+        private Label label96;
+        private Label label100;
+        private TextBox vin;
+        private TextBox transf;
+        private Label label103;
+        private DevExpress.XtraEditors.CheckButton checkButton42;
+        private TextBox waterf;
+        private Label label102;
+        private DevExpress.XtraEditors.CheckButton checkButton41;
+        private TextBox oilf;
+        private Label label101;
+        private DevExpress.XtraEditors.CheckButton checkButton40;
+        private ComboBox map_select2;
+        private TextBox map_select_ss;
+        private Label label104;
+        private ToolStripMenuItem fastSampleBoostToolStripMenuItem;
+        private ComboBox commportB;
+        private DevExpress.XtraEditors.CheckButton checkButton15;
+        private TextBox e85;
+        private Label label9;
+        private Label label36;
+        private CheckBox e85_bit2;
+        private CheckBox e85_bit1;
+        private CheckBox e85_bit0;
+        private CheckBox e85_bit5;
+        private CheckBox e85_bit4;
+        private CheckBox e85_bit3;
+        private CheckBox e85_bit7;
+        private CheckBox e85_bit6;
+        private Label label46;
+        private Label label55;
+        private Label label61;
+        private TextBox country;
+        private ToolStripMenuItem toolStripMenuItem1;
+        private DevExpress.XtraEditors.CheckButton checkButton44;
+        private Label label106;
+        private TextBox trims2;
+        private DevExpress.XtraEditors.CheckButton checkButton43;
+        private TextBox boost2;
+        private Label label105;
+        private TextBox speed;
+        private Label label107;
+        private DevExpress.XtraEditors.CheckButton checkButton45;
+        private Label label108;
+        private CheckBox fud_bit7;
+        private CheckBox fud_bit6;
+        private CheckBox fud_bit5;
+        private CheckBox fud_bit4;
+        private CheckBox fud_bit3;
+        private CheckBox fud_bit2;
+        private CheckBox fud_bit1;
+        private CheckBox fud_bit0;
+        private Label label1;
+        private TextBox JB4address;
+        private Label label73;
+        private TextBox bt_rssi_display;
+        private Label label81;
+
+        public Form1()
+        {
+            // Any exception below lands in the single catch at the end. Every step after the
+            // failing one is skipped, including COM port listing and restoring the saved port.
+            try
+            {
+                InitializeComponent();
+                watcher.setForm1(this);  
+
+            JB4interface.Text = "8/15/23";
+            e85_bit0.Text = "0: RENTERO 2/3/4 FlexFuel Input";
+            e85_bit1.Text = "1: RENTERO 15/16 FlexFuel Input";
+            e85_bit2.Text = "2: DTML FlexFuel Input";
+            e85_bit3.Text = "3: DTML WMI Input";
+            e85_bit4.Text = "4: Scale PI On FlexFuel";
+            e85_bit5.Text = "5: Startup E85 Indicator";
+            e85_bit6.Text = "6: Blocked in USA";
+            e85_bit7.Text = "7: Enable WMI Pump PWM";
+
+           
+           fud_bit0.Text = "Bit 0";
+           fud_bit1.Text = "Bit 1";
+           fud_bit2.Text = "Bit 2";
+           fud_bit3.Text = "Bit 3";
+           fud_bit4.Text = "Bit 4";
+           fud_bit5.Text = "Bit 5";
+           fud_bit6.Text = "Bit 6";
+           fud_bit7.Text = "Bit 7";
+                
+
+           // Taken from the Windows region setting of this PC, not from the connected module.
+           country.Text = System.Globalization.RegionInfo.CurrentRegion.DisplayName;
+           // Any region whose display name contains "States" gets bit 6 disabled and forced off.
+           // Every other region gets it as a user-selectable option.
+           if (country.Text.Contains("States")){
+                e85_bit6.Text = "Blocked in USA";
+                e85_bit6.Enabled = false;
+                e85_bit6.Checked = false;
+            }
+            else
+            {
+               e85_bit6.Text = "Passive Delete";
+               e85_bit6.Enabled = true;        // enable this bit
+            }
+
+            for (int x = 0; x < buffer_size; x++)
+            {
+                byteIN[x] = 0x2e; // dots
+            }
+            ln_lastCLOCK = 0;
+    
+            ll_logging_active = false;
+            ll_wotonly = true;
+            wOTONLYToolStripMenuItem.Checked = true;
+
+            // The delay comes from the saved user settings, so it persists between runs.
+            msDELAY = Properties.Settings.Default.delayMS;
+            this.maploaddelay.Text = msDELAY.ToString(System.Globalization.CultureInfo.InvariantCulture);
+            
+            // Both the whole and the visual Y range take this maximum, so the chart opens already
+            // scaled to it.
+            boost_SCALE = 50;
+            boostSCALE.Text = boost_SCALE.ToString(System.Globalization.CultureInfo.InvariantCulture);
+            ((AxisBase)((XYDiagram)this.chartControl1.Diagram).AxisY).WholeRange.MaxValue = boost_SCALE;
+            ((AxisBase)((XYDiagram)this.chartControl1.Diagram).AxisY).VisualRange.MaxValue = boost_SCALE;
+
+            msDELAY2 = 50;
+            dataPOS = 0;
+            dataRANGE = 150;
+
+            // The chart must hold at least 36 series (indexes 0 to 35). Fewer makes the indexer
+            // throw, and the rest of setup is skipped.
+            this.chartControl1.Series[0].Visible = true;
+            this.chartControl1.Series[1].Visible = true;
+            this.chartControl1.Series[2].Visible = true;
+            this.chartControl1.Series[3].Visible = true;
+            this.chartControl1.Series[4].Visible = false;
+            this.chartControl1.Series[5].Visible = true;
+            this.chartControl1.Series[6].Visible = false;
+            this.chartControl1.Series[7].Visible = true;
+            this.chartControl1.Series[8].Visible = false;
+            this.chartControl1.Series[9].Visible = true;
+            this.chartControl1.Series[10].Visible = false;
+            this.chartControl1.Series[11].Visible = true;
+            this.chartControl1.Series[12].Visible = true;
+            this.chartControl1.Series[13].Visible = false;
+            this.chartControl1.Series[14].Visible = false;
+            this.chartControl1.Series[15].Visible = true;
+            this.chartControl1.Series[16].Visible = false;
+            this.chartControl1.Series[17].Visible = false;
+            this.chartControl1.Series[18].Visible = false;
+            this.chartControl1.Series[19].Visible = false;
+            this.chartControl1.Series[20].Visible = true;
+            this.chartControl1.Series[21].Visible = false;
+            this.chartControl1.Series[22].Visible = false;
+            this.chartControl1.Series[23].Visible = true;
+            this.chartControl1.Series[24].Visible = true;
+            this.chartControl1.Series[25].Visible = true;
+            this.chartControl1.Series[26].Visible = true;
+            this.chartControl1.Series[27].Visible = true;
+            this.chartControl1.Series[28].Visible = true;
+            this.chartControl1.Series[29].Visible = false;
+            this.chartControl1.Series[30].Visible = false;
+            this.chartControl1.Series[31].Visible = false;
+            this.chartControl1.Series[32].Visible = false;
+            this.chartControl1.Series[33].Visible = false;
+            this.chartControl1.Series[34].Visible = false;
+            this.chartControl1.Series[35].Visible = false;
+
+            // timer 1
+            t1.Enabled = false;
+            // The 25 ms interval gives about 40 ticks per second.
+            t1.Interval = 25;
+            t1.Elapsed += new ElapsedEventHandler(timer1_Tick);
+            // With SynchronizingObject set, Elapsed is marshalled to the form's thread, so
+            // timer1_Tick may touch controls. Without it, the handler would run on a thread-pool
+            // thread.
+            t1.SynchronizingObject = this;
+            // timer 2
+            t2.Enabled = false;
+            t2.Interval = 1000;
+            t2.Elapsed += new ElapsedEventHandler(timer2_Tick);
+            // The same applies to timer2_Tick, which fires once per second.
+            t2.SynchronizingObject = this;
+
+
+            // Taken once, right after InitializeComponent. Controls added later are not in cList
+            // and are never rescaled.
+            IEnumerable<Control> list = GetAllControls(this);
+            cList = list.ToList();
+
+            for (int x = 0; x < cList.Count(); x++)
+            {
+                // These are the design-time bounds and font that Form1_Resize scales from. They
+                // must be captured before any resize changes them.
+                resizeDATA[x].x = cList[x].Bounds.X;            // original location X
+                resizeDATA[x].y = cList[x].Bounds.Y;            // original location Y
+                resizeDATA[x].width = cList[x].Bounds.Width;    // original
+                resizeDATA[x].height = cList[x].Bounds.Height;  // original
+                resizeDATA[x].FontSize = cList[x].Font.SizeInPoints;
+                resizeDATA[x].FontBold = cList[x].Font.Bold;
+            }
+
+             // Populate the list first, then restore the saved port name into the combo text.
+             updateCOMPorts(SerialPort.GetPortNames());
+         
+                commportB.Text = RENTERO.Properties.Settings.Default.comm_port;
+            }
+            catch
+            {
+                status_update("Failed in main setup");
+            }
+        }
+
+        /// <summary>
+        /// Fills commportB from p, preferring the longer Windows device captions when the WMI query
+        /// succeeds. An empty array leaves the existing items untouched.
+        /// </summary>
+        public void updateCOMPorts(string[] p)
+        {
+            try
+            {
+            // Returns early, so the combo keeps whatever items it already had.
+            if (p.Length == 0)
+            {
+                status_update("No com ports found");
+                return;
+            }
+
+            try
+            {
+                // p2 is the same array as p, not a copy. Captions written into p below are exactly
+                // what AddRange(p2) shows.
+                string[] p2 = p;
+                int counter = 0;
+
+                // The LIKE filter is broad. The "(COM" check below narrows it to entries whose
+                // caption names a port, such as "... (COM3)".
+                var searcher = new System.Management.ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_PnPEntity WHERE Caption LIKE '%COM%'");
+
+                foreach (var rs in searcher.Get())
+                {
+
+                    // A device with no Caption makes ToString throw, which sends control to the
+                    // fallback catch.
+                    if (rs["Caption"].ToString().Contains("(COM"))
+                    {
+
+                        // Each matching caption replaces an entry of p in WMI order. Finding more
+                        // matches than p.Length throws into the catch below.
+                        p[counter++] = rs["Caption"].ToString();
+                    }
+
+
+                }
+
+
+                commportB.Items.Clear();
+                commportB.Items.AddRange(p2);
+                return;
+
+
+            }
+            catch
+            {
+
+
+                // When the WMI path fails, the array p is listed as it stands at that point.
+                commportB.Items.Clear();
+                commportB.Items.AddRange(p);
+            }
+            }
+            catch
+            {
+                // Reached when p itself is unusable, for example null, or when the fallback
+                // listing throws.
+                status_update("Unable to read active com ports...");
+            }
+            
+        }
+
+
+        /// <summary>
+        /// Depth-first walk over every nested container. Each child's descendants are added before
+        /// the child itself. Form1_Resize relies on this order matching resizeDATA index for index.
+        /// </summary>
+        private IEnumerable<Control> GetAllControls(Control container)
+        {
+            List<Control> controlList = new List<Control>();
+
+            foreach (Control c in container.Controls)
+            {
+                controlList.AddRange(GetAllControls(c));
+                controlList.Add(c);
+            }
+
+            return controlList;
+        }
+
+
+
+        /// <summary>
+        /// Rescales every control in cList from its design-time bounds in proportion to the form's
+        /// current size.
+        /// </summary>
+        private void Form1_Resize(object sender, EventArgs e)
+        {
+
+            SizeF old_dim;
+            old_dim = new SizeF();
+
+            // Always equal to i. It indexes resizeDATA, which must line up with cList.
+            int control_index = 0;
+
+            // 935 x 607 is the reference form size that the stored bounds belong to. Example: a
+            // width of 1870 gives a ratio of 2.0, so a control stored at x = 100 moves to x = 200.
+            old_dim.Width = this.Width / 935.0f;    // compare original size of form with new size then ratio the resize of all components
+            old_dim.Height = this.Height / 607.0f;
+
+
+            for (int i = 0; i < cList.Count(); i++)
+            {
+             
+
+
+                Control ctl = cList[i];
+
+
+                // A font is rebuilt at the stored point size rather than the scaled one, so text
+                // keeps its design size. Only the bold flag carries over from the original style.
+                if (resizeDATA[control_index].FontBold == true)
+                    ctl.Font = new Font(ctl.Font.FontFamily.GetName(0), resizeDATA[control_index].FontSize, FontStyle.Bold);
+                else
+                    ctl.Font = new Font(ctl.Font.FontFamily.GetName(0), resizeDATA[control_index].FontSize);
+
+                // The int casts truncate. Example: a width of 75 at a ratio of 1.5 gives 112.5,
+                // stored as 112.
+                ctl.SetBounds(((int)((resizeDATA[control_index].x * old_dim.Width))),
+                                      ((int)((resizeDATA[control_index].y * old_dim.Height))),
+                                      ((int)((resizeDATA[control_index].width * old_dim.Width))),
+                                      ((int)((resizeDATA[control_index].height * old_dim.Height))));
+                control_index++;
+            }
+        }
+
+    }
+}
