@@ -254,7 +254,7 @@ namespace RENTERO
                 // Dividing by 1.00f changes the value's type to float and leaves the number as it
                 // is.
                 chartControl1.Series[22].Points.Add(new DevExpress.XtraCharts.SeriesPoint(tick,
-                    this.inDATA[startx].cps/1.00f));
+                    (float)this.inDATA[startx].cps/1.00f));
                 chartControl1.Series[23].Points.Add(new DevExpress.XtraCharts.SeriesPoint(tick,
                     this.inDATA[startx].kr_1));
                 chartControl1.Series[24].Points.Add(new DevExpress.XtraCharts.SeriesPoint(tick,

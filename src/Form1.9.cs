@@ -712,15 +712,6 @@ namespace RENTERO
             bt_send_in_progress = false;
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
     }
 
 }
