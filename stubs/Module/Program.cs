@@ -195,11 +195,11 @@ namespace ModuleStandIn
                     if (previous == 'C') streaming = true;
                     LiveSet();
                     break;
-                case 'C': case '!': TimingBlock(); break;
+                case 'C': case '!': TimingBlock(); break;   // the TMAP type in it scales what follows
                 case '#': Scalars("nprstuvxmo+`#"); Send("q" + firmware + "L512z" + (20 + random.Next(10))); break;
                 case '[': Send("F" + map); break;
                 case 'J': Send("F" + map); Send("Z" + vin.PadRight(12).Substring(0, 12)); break;
-                case '$': Scalars("PQRSTUV@w{}|"); break;
+                case '$': TimingBlock(); Scalars("PQRSTUV@w{}|"); break;
                 case 'M': map = source.Next(1000) * 256 + source.Next(1000); break;
                 case 'F': source.Next(1000); source.Next(1000); break;
                 case 'D': break;
