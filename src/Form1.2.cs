@@ -245,10 +245,9 @@ namespace RENTERO
                             byte_counter_end = 0;
                     }
                 }
-                // After the write index wraps, byte_counter_end can be below byte_counter. The
-                // pending count is then left at the bytes read in this call only.
-                if (byte_counter_end > byte_counter)
-                    extra_bytes2 = byte_counter_end - byte_counter;
+                // The bytes waiting between the read and write indexes, also once the write
+                // index has wrapped below the read index.
+                extra_bytes2 = (byte_counter_end - byte_counter + buffer_size) % buffer_size;
                 while (!(byte_counter.Equals(byte_counter_end)))
                 {
                     index = byte_counter;
@@ -276,11 +275,9 @@ namespace RENTERO
                         
                             for (int i = 0; i < 36; i++)
                             {
-                                // The source index adds i as well as index, and index is also
-                                // incremented, so the reads step by two. The per-field values
-                                // further down ignore this copy and read byteIN[frame_start + n]
-                                // directly.
-                                TMAP_S1_7psi[i] = byteIN[index + i];
+                                // The block is copied byte by byte, wrapping with the ring; the
+                                // per-field values further down read this copy.
+                                TMAP_S1_7psi[i] = byteIN[index];
                                 index ++;
                                 if (index.Equals(buffer_size)) 
                                     index = 0;
@@ -473,7 +470,7 @@ namespace RENTERO
                     {
                         // The "a" block carries the sensor code at offset 13. The scale is reset
                         // from it before the boost cells below are converted.
-                        tmap_sensor.Text = Convert.ToByte(byteIN[frame_start + 13]).ToString();
+                        tmap_sensor.Text = Convert.ToByte(TMAP_S1_7psi[12]).ToString();
                         if (tmap_sensor.Text.Equals("1")) //TMAP sensor 7psi (blue)
                             correction = 7.045;
                         else if (tmap_sensor.Text.Equals("2"))
@@ -481,48 +478,46 @@ namespace RENTERO
                        else
                            correction = 10.0; // TMAP sensor 30psi (gold)
                     
-                        // Offsets are counted from the tag byte at frame_start, so offsets 1-36
-                        // are the 36 payload bytes. These reads do not wrap at buffer_size, so a
-                        // block that straddles the end of byteIN reads past the buffer, and the
-                        // outer catch abandons the frame.
-                        rpm1500.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(byteIN[frame_start + 1]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);          //1500 rpm level                              
-                        rpm2000.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(byteIN[frame_start + 2]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);          //2000 rpm level
-                        rpm2500.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(byteIN[frame_start + 3]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);          //2500 rpm level
-                        rpm3000.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(byteIN[frame_start + 4]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
-                        rpm3500.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(byteIN[frame_start + 5]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
-                        rpm4000.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(byteIN[frame_start + 6]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
-                        rpm4500.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(byteIN[frame_start + 7]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
-                        rpm5000.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(byteIN[frame_start + 8]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
-                        rpm5500.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(byteIN[frame_start + 9]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
-                        rpm6000.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(byteIN[frame_start + 10]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
-                        rpm6500.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(byteIN[frame_start + 11]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
-                        rpm7000.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(byteIN[frame_start + 12]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
+                        // Payload byte n (1-36, counted from the tag) is TMAP_S1_7psi[n - 1], so a
+                        // block that straddles the end of byteIN reads the same as any other.
+                        rpm1500.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[0]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);          //1500 rpm level                              
+                        rpm2000.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[1]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);          //2000 rpm level
+                        rpm2500.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[2]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);          //2500 rpm level
+                        rpm3000.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[3]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
+                        rpm3500.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[4]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
+                        rpm4000.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[5]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
+                        rpm4500.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[6]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
+                        rpm5000.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[7]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
+                        rpm5500.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[8]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
+                        rpm6000.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[9]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
+                        rpm6500.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[10]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
+                        rpm7000.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[11]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
                         
-                        boost_limit_3rd.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(byteIN[frame_start + 14]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
+                        boost_limit_3rd.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[13]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
 
-                        fuel2500.Text = Convert.ToByte(byteIN[frame_start + 15]).ToString();
-                        fuel3000.Text = Convert.ToByte(byteIN[frame_start + 16]).ToString();
-                        fuel3500.Text =Convert.ToByte(byteIN[frame_start + 17]).ToString();
-                        fuel4000.Text = Convert.ToByte(byteIN[frame_start + 18]).ToString();
-                        fuel4500.Text = Convert.ToByte(byteIN[frame_start + 19]).ToString();
-                        fuel5000.Text = Convert.ToByte(byteIN[frame_start + 20]).ToString();
-                        fuel5500.Text = Convert.ToByte(byteIN[frame_start + 21]).ToString();
-                        fuel6000.Text = Convert.ToByte(byteIN[frame_start + 22]).ToString();
-                        fuel6500.Text = Convert.ToByte(byteIN[frame_start + 23]).ToString(); 
-                        six_cyl_timing.Text = Convert.ToByte(byteIN[frame_start + 24]).ToString();
+                        fuel2500.Text = Convert.ToByte(TMAP_S1_7psi[14]).ToString();
+                        fuel3000.Text = Convert.ToByte(TMAP_S1_7psi[15]).ToString();
+                        fuel3500.Text =Convert.ToByte(TMAP_S1_7psi[16]).ToString();
+                        fuel4000.Text = Convert.ToByte(TMAP_S1_7psi[17]).ToString();
+                        fuel4500.Text = Convert.ToByte(TMAP_S1_7psi[18]).ToString();
+                        fuel5000.Text = Convert.ToByte(TMAP_S1_7psi[19]).ToString();
+                        fuel5500.Text = Convert.ToByte(TMAP_S1_7psi[20]).ToString();
+                        fuel6000.Text = Convert.ToByte(TMAP_S1_7psi[21]).ToString();
+                        fuel6500.Text = Convert.ToByte(TMAP_S1_7psi[22]).ToString(); 
+                        six_cyl_timing.Text = Convert.ToByte(TMAP_S1_7psi[23]).ToString();
 
-                        cps1500.Text = Convert.ToByte(byteIN[frame_start + 25]).ToString();
-                        cps2000.Text = Convert.ToByte(byteIN[frame_start + 26]).ToString();
-                        cps2500.Text = Convert.ToByte(byteIN[frame_start + 27]).ToString();
-                        cps3000.Text = Convert.ToByte(byteIN[frame_start + 28]).ToString();
-                        cps3500.Text = Convert.ToByte(byteIN[frame_start + 29]).ToString();
-                        cps4000.Text = Convert.ToByte(byteIN[frame_start + 30]).ToString();
-                        cps4500.Text = Convert.ToByte(byteIN[frame_start + 31]).ToString();
-                        cps5000.Text = Convert.ToByte(byteIN[frame_start + 32]).ToString();
-                        cps5500.Text = Convert.ToByte(byteIN[frame_start + 33]).ToString();
-                        cps6000.Text = Convert.ToByte(byteIN[frame_start + 34]).ToString();
-                        cps6500.Text = Convert.ToByte(byteIN[frame_start + 35]).ToString();
-                        cps7000.Text = Convert.ToByte(byteIN[frame_start + 36]).ToString();
+                        cps1500.Text = Convert.ToByte(TMAP_S1_7psi[24]).ToString();
+                        cps2000.Text = Convert.ToByte(TMAP_S1_7psi[25]).ToString();
+                        cps2500.Text = Convert.ToByte(TMAP_S1_7psi[26]).ToString();
+                        cps3000.Text = Convert.ToByte(TMAP_S1_7psi[27]).ToString();
+                        cps3500.Text = Convert.ToByte(TMAP_S1_7psi[28]).ToString();
+                        cps4000.Text = Convert.ToByte(TMAP_S1_7psi[29]).ToString();
+                        cps4500.Text = Convert.ToByte(TMAP_S1_7psi[30]).ToString();
+                        cps5000.Text = Convert.ToByte(TMAP_S1_7psi[31]).ToString();
+                        cps5500.Text = Convert.ToByte(TMAP_S1_7psi[32]).ToString();
+                        cps6000.Text = Convert.ToByte(TMAP_S1_7psi[33]).ToString();
+                        cps6500.Text = Convert.ToByte(TMAP_S1_7psi[34]).ToString();
+                        cps7000.Text = Convert.ToByte(TMAP_S1_7psi[35]).ToString();
 
                     }
                     else if (encoding_type.Equals("n"))

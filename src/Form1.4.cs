@@ -83,7 +83,8 @@ namespace RENTERO
                 ((DevExpress.XtraCharts.XYDiagram)(this.chartControl1.Diagram)).AxisX.VisualRange.MaxValue = this.dataRANGE;
 
                 // This first pass gathers the indices of every sample with tps above 40. A run
-                // ends when the next sample's tps is 40 or below, and 9999 is appended as a marker
+                // ends when the next sample's tps is 40 or below, or at the last sample (a full
+                // log has no slot after it), and 9999 is appended as a marker
                 // at that point. Example: tps 10, 50, 60, 20, 45, 30 at indices 0 to 5 gives wotx
                 // = 1, 2, 9999, 4, 9999 and counter = 5. A sample of exactly 40 is left out.
                 for (int x = 0; x < this.dataPOS; x++)
@@ -92,7 +93,7 @@ namespace RENTERO
                    {
                        wotx[counter] = x;
                        counter++;
-                       if (inDATA[x + 1].tps <= 40)
+                       if (x + 1 == this.dataPOS || inDATA[x + 1].tps <= 40)
                        {
                         wotx[counter] = 9999;
                         counter++;
