@@ -7,6 +7,7 @@ cd "$(dirname "$0")/.."
 dotnet build stubs/Module -o build/module -nologo -v q
 dotnet build src -o build/app -nologo -v q
 gcc -shared -fPIC -o build/ptyshim.so stubs/ptyshim.c -ldl
+mkdir -p "$HOME/Desktop"   # where Mono's file dialogs start
 cd build/app
 rm -f COM5
 socat pty,raw,echo=0,link=COM5 EXEC:"mono ../module/ModuleStandIn.exe $*" &

@@ -28,11 +28,14 @@ namespace RENTERO.Tests
         public Form1 Form;
         private Process socat;
         private System.Windows.Forms.Timer answerer;
+        private readonly Dictionary<Form, int> answered = new Dictionary<Form, int>();
 
         public Rig(string moduleArgs = "", bool module = true, bool answering = true)
         {
             Directory.CreateDirectory(Dir);
             Directory.SetCurrentDirectory(Dir);
+            // Mono's file dialogs start in the desktop folder and refuse a name while it is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             if (module) StartModule(moduleArgs);
             if (answering)
             {
@@ -154,9 +157,13 @@ namespace RENTERO.Tests
                 ComboBox name = all.OfType<ComboBox>().FirstOrDefault(c => c.Name == "fileNameComboBox" || c.DropDownStyle == ComboBoxStyle.DropDown);
                 Button ok = all.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Open" || b.Text.Replace("&", "") == "Save");
                 if (name == null || ok == null) continue;
+                if (answered.ContainsKey(f) && answered[f]++ < 20) continue;   // still taking the name given
                 if (Files.Count == 0) { f.Close(); continue; }
-                name.Text = Files.Dequeue();
-                ok.PerformClick();
+                string file = Files.Dequeue();
+                answered[f] = 0;
+                // Typed and pressed after this tick returns: a box the dialog raises must find the
+                // timer free.
+                f.BeginInvoke(new Action(() => { name.Text = file; ok.PerformClick(); }));
             }
         }
 
