@@ -68,14 +68,13 @@ namespace RENTERO
                     e85_bits[3] = e85_bit3.Checked;
                     e85_bits[4] = e85_bit4.Checked;
                     e85_bits[5] = e85_bit5.Checked;
-                    e85_bits[6] = e85_bit6.Checked;
-                    // bits[6] has already been captured above, so clearing the box here does not
-                    // change this frame. The cleared box shows on screen and goes out on the next
-                    // send.
+                    // For the States the box is cleared before bits[6] is taken, so bit 6 never
+                    // goes out there.
                     if (country.Text.Contains("States"))
                     {
                         e85_bit6.Checked = false;
                     }
+                    e85_bits[6] = e85_bit6.Checked;
                     e85_bits[7] = e85_bit7.Checked;
                 
                 // tempbyte gets the packed E85 option byte. It is placed in two slots of the

@@ -312,7 +312,7 @@ namespace RENTERO
 			x=Convert.ToInt16(meth_safety.Text, System.Globalization.CultureInfo.InvariantCulture);
 			if( x < 0 || x > 100 ) {
 					System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
-					open_loop.Focus();
+					meth_safety.Focus();
 					return false;
 				}
 			x=Convert.ToInt16(m1throttle.Text, System.Globalization.CultureInfo.InvariantCulture);

@@ -191,15 +191,17 @@ namespace ModuleStandIn
             {
                 case 'B': streaming = false; break;
                 case 'E': Send("H" + (int)(DateTime.Now - started).TotalMilliseconds); break;
+                // A reply ends with ';', so that its last value is known to be whole.
                 case 'A':
                     if (previous == 'C') streaming = true;
                     LiveSet();
+                    if (!streaming) Send(";");
                     break;
                 case 'C': case '!': TimingBlock(); break;   // the TMAP type in it scales what follows
-                case '#': Scalars("nprstuvxmo+`#"); Send("q" + firmware + "L512z" + (20 + random.Next(10))); break;
-                case '[': Send("F" + map); break;
+                case '#': Scalars("nprstuvxmo+`#"); Send("q" + firmware + "L512z" + (20 + random.Next(10)) + ";"); break;
+                case '[': Send("F" + map + ";"); break;
                 case 'J': Send("F" + map); Send("Z" + vin.PadRight(12).Substring(0, 12)); break;
-                case '$': TimingBlock(); Scalars("PQRSTUV@w{}|"); break;
+                case '$': TimingBlock(); Scalars("PQRSTUV@w{}|"); Send(";"); break;
                 case 'M': map = source.Next(1000) * 256 + source.Next(1000); break;
                 case 'F': source.Next(1000); source.Next(1000); break;
                 case 'D': break;
