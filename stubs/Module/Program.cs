@@ -1,8 +1,9 @@
 // Stand-in for the engine-tuning module (no device here). It plays the module's side of
 // ../../shared/PROTOCOL.md on its standard input and output, which socat joins to a pty that the
 // program opens as COM5. Every answer is computed from the state and from what was sent.
-// Options: --firmware TEXT  --vin TEXT  --codes C1,C2  --chip 2580|26K80  --reset
-//          --erase-status N  --block-timeouts N  --mismatch 1|2  --dongle  --dongle-names A,B
+// Options (lists with '/', as socat takes ',' for itself): --firmware TEXT  --vin TEXT  --codes C1/C2  --chip 2580|26K80  --reset
+//          --erase-status N  --block-timeouts N  --mismatch 1|2  --dongle  --dongle-names A/B
+//          --journal FILE (every byte received is appended to FILE)
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -84,7 +85,7 @@ namespace ModuleStandIn
             firmware = Option("--firmware", "10/3//2");
             vin = Option("--vin", "WB0STANDIN12");
             chip = Option("--chip", "2580");
-            codes = Option("--codes", "120308,999999").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList();
+            codes = Option("--codes", "120308/999999").Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries).ToList();
             resetMode = options.ContainsKey("--reset");
             passesToFail = int.Parse(Option("--block-timeouts", "0"));
             for (int i = 1; i <= 12; i++) timing[i] = (byte)(70 + 5 * i);   // boost targets, raw counts
@@ -155,6 +156,7 @@ namespace ModuleStandIn
 
         private void Command(byte b, ByteSource source)
         {
+            Journal(b);
             char c = (char)b;
             int previous = lastCommand;
             lastCommand = c;
@@ -202,23 +204,33 @@ namespace ModuleStandIn
                 case '[': Send("F" + map + ";"); break;
                 case 'J': Send("F" + map); Send("Z" + vin.PadRight(12).Substring(0, 12)); break;
                 case '$': TimingBlock(); Scalars("PQRSTUV@w{}|"); Send(";"); break;
-                case 'M': map = source.Next(1000) * 256 + source.Next(1000); break;
-                case 'F': source.Next(1000); source.Next(1000); break;
+                case 'M': byte[] word = Read(source, 2); if (word != null) map = word[1] * 256 + word[2]; break;
+                case 'F': Read(source, 2); break;   // gauge test: speedo and tach
                 case 'D': break;
                 case 'G': Send(codes.Count == 0 ? ";" : string.Concat(codes) + ";"); break;
                 case 'H': codes.Clear(); break;
                 case 'Y': if (previous == 'Z') writeMode = true; break;
                 case 'R': byte[] settings = Read(source, 49); if (settings != null) Settings(settings); break;
-                case 'T': byte[] wmi = Read(source, 25); if (wmi != null) Wmi(wmi); break;
+                case 'T':
+                    if (previous == 'U') break;   // a late board-reset "UT", not a WMI packet
+                    byte[] wmi = Read(source, 25);
+                    if (wmi != null) Wmi(wmi);
+                    break;
             }
         }
 
-        private static byte[] Read(ByteSource source, int count)
+        private void Journal(byte b)
+        {
+            if (options.ContainsKey("--journal")) File.AppendAllText(options["--journal"], ((char)b).ToString(), Encoding.GetEncoding(28591));
+        }
+
+        private byte[] Read(ByteSource source, int count)
         {
             byte[] data = new byte[count + 1];
             for (int i = 1; i <= count; i++)
             {
                 int b = source.Next(2000);
+                if (b >= 0) Journal((byte)b);
                 if (b < 0) return null;   // an incomplete packet is dropped
                 data[i] = (byte)b;
             }
@@ -329,7 +341,7 @@ namespace ModuleStandIn
             });
             new Thread(() => module.Run(moduleInput)) { IsBackground = true }.Start();
             Packet(true, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 1, 1);   // system boot
-            string[] names = Option("--dongle-names", "HEADSET,RENTERO,KEYBOARD").Split(',');
+            string[] names = Option("--dongle-names", "HEADSET/RENTERO/KEYBOARD").Split('/');
             while (true)
             {
                 byte[] head = { (byte)ReadByte(), (byte)ReadByte(), (byte)ReadByte(), (byte)ReadByte() };
