@@ -163,7 +163,7 @@ namespace RENTERO
                       // The 26K80 range is blocks 32 to 1019, so (1020 - 32) * 64 = 63232 bytes.
                       // Missing bytes add 255 each, as in the 2580 branch.
                       complete = complete_2nd + (63232 - byte_count_2nd) * 255;
-                      if (line_counter_2nd < 100) { MessageBox.Show("Invalid firmware file for 26K80 chipset, update failed"); return; }
+                      if (line_counter < 100) { MessageBox.Show("Invalid firmware file for 26K80 chipset, update failed"); return; }
                   }
                   else                                                // 2580
                   {

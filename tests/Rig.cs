@@ -22,9 +22,10 @@ namespace RENTERO.Tests
     public sealed class Rig : IDisposable
     {
         public static readonly string Bin = AppDomain.CurrentDomain.BaseDirectory;
-        public readonly string Dir = Path.Combine(Path.GetTempPath(), "rentero-" + Guid.NewGuid().ToString("N"));
+        public readonly string Dir = Path.Combine(Path.GetTempPath(), "rig-" + Guid.NewGuid().ToString("N"));
         public readonly List<string> Messages = new List<string>();
         public readonly Queue<string> Files = new Queue<string>();
+        public List<string> Titles = new List<string>();
         public Form1 Form;
         private Process socat;
         private System.Windows.Forms.Timer answerer;
