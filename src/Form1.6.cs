@@ -223,25 +223,26 @@ namespace RENTERO
                       else
                       {
                       // Over Bluetooth the block goes out as four 16-byte packets, and no reply
-                      // byte is read here.
+                      // byte is read here. The image is the chip's, as over USB.
+                      byte[] image = goto_program.Equals(2) ? m2_firmware : m1_firmware;
                       for (int z = 0; z < 64; z+=16) 
                       {
-                          snd_arrayb[0] =  m1_firmware[(x * 64) + z    ];
-                          snd_arrayb[1] =  m1_firmware[(x * 64) + z + 1];
-                          snd_arrayb[2] =  m1_firmware[(x * 64) + z + 2];
-                          snd_arrayb[3] =  m1_firmware[(x * 64) + z + 3];
-                          snd_arrayb[4] =  m1_firmware[(x * 64) + z + 4];
-                          snd_arrayb[5] =  m1_firmware[(x * 64) + z + 5];
-                          snd_arrayb[6] =  m1_firmware[(x * 64) + z + 6];
-                          snd_arrayb[7] =  m1_firmware[(x * 64) + z + 7];
-                          snd_arrayb[8] =  m1_firmware[(x * 64) + z + 8];
-                          snd_arrayb[9] =  m1_firmware[(x * 64) + z + 9];
-                          snd_arrayb[10] = m1_firmware[(x * 64) + z + 10];
-                          snd_arrayb[11] = m1_firmware[(x * 64) + z + 11];
-                          snd_arrayb[12] = m1_firmware[(x * 64) + z + 12];
-                          snd_arrayb[13] = m1_firmware[(x * 64) + z + 13];
-                          snd_arrayb[14] = m1_firmware[(x * 64) + z + 14];
-                          snd_arrayb[15] = m1_firmware[(x * 64) + z + 15];
+                          snd_arrayb[0] =  image[(x * 64) + z    ];
+                          snd_arrayb[1] =  image[(x * 64) + z + 1];
+                          snd_arrayb[2] =  image[(x * 64) + z + 2];
+                          snd_arrayb[3] =  image[(x * 64) + z + 3];
+                          snd_arrayb[4] =  image[(x * 64) + z + 4];
+                          snd_arrayb[5] =  image[(x * 64) + z + 5];
+                          snd_arrayb[6] =  image[(x * 64) + z + 6];
+                          snd_arrayb[7] =  image[(x * 64) + z + 7];
+                          snd_arrayb[8] =  image[(x * 64) + z + 8];
+                          snd_arrayb[9] =  image[(x * 64) + z + 9];
+                          snd_arrayb[10] = image[(x * 64) + z + 10];
+                          snd_arrayb[11] = image[(x * 64) + z + 11];
+                          snd_arrayb[12] = image[(x * 64) + z + 12];
+                          snd_arrayb[13] = image[(x * 64) + z + 13];
+                          snd_arrayb[14] = image[(x * 64) + z + 14];
+                          snd_arrayb[15] = image[(x * 64) + z + 15];
                           bluetooth_out_bytes(snd_arrayb);
                           }
                       }

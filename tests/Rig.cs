@@ -26,6 +26,7 @@ namespace RENTERO.Tests
         public readonly List<string> Messages = new List<string>();
         public readonly Queue<string> Files = new Queue<string>();
         public List<string> Titles = new List<string>();
+        public Action Stop = () => { };
         public Form1 Form;
         private Process socat;
         private System.Windows.Forms.Timer answerer;

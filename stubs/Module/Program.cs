@@ -348,6 +348,7 @@ namespace ModuleStandIn
                 byte[] payload = new byte[((head[0] & 7) << 8) | head[1]];
                 for (int i = 0; i < payload.Length; i++) payload[i] = (byte)ReadByte();
                 byte cls = head[2], id = head[3];
+                if (options.ContainsKey("--journal")) File.AppendAllText(options["--journal"], "<" + cls + "." + id + ">");
                 if (cls == 6 && id == 2)   // gap discover: answer, then one scan response a device
                 {
                     Packet(false, 6, 2, 0, 0);
