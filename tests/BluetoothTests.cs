@@ -29,12 +29,8 @@ namespace RENTERO.Tests
             return thread;
         }
 
-        private static string Journal(Rig rig)
-        {
-            return File.ReadAllText(Path.Combine(rig.Dir, "journal"), System.Text.Encoding.GetEncoding(28591));
-        }
 
-        private static Rig ConnectOverBluetooth(string moduleArgs, ref bool stop)
+        private static Rig ConnectOverBluetooth(string moduleArgs)
         {
             var rig = new Rig("--dongle --journal journal " + moduleArgs);
             rig.Open();
@@ -51,8 +47,7 @@ namespace RENTERO.Tests
         public void ConnectsThroughTheDongleAndRunsOverAttributeWrites()
         {
             Rig.Settings["JB4address"] = "";
-            bool stop = false;
-            using (Rig rig = ConnectOverBluetooth("--firmware 10/3//2", ref stop))
+            using (Rig rig = ConnectOverBluetooth("--firmware 10/3//2"))
             {
                 Assert.Equal("RENTERO Connected", rig.Form.Text);
                 Assert.InRange(rig.Titles.IndexOf("RENTERO Bluetooth found at address 112233445566..."), 0, rig.Titles.IndexOf("RENTERO Connected"));
@@ -62,7 +57,7 @@ namespace RENTERO.Tests
                 Assert.True(Rig.WaitFor(() => rig.Get<int>("dataPOS") > 3, 20000));
                 Assert.True(Rig.WaitFor(() => rig.Text("bt_rssi_display").StartsWith("-5") || rig.Text("bt_rssi_display").StartsWith("-6")));
                 rig.Menu("disconnectToolStripMenuItem1");
-                Assert.EndsWith("<3.0><6.4><6.1>", Journal(rig));
+                Assert.EndsWith("<3.0><6.4><6.1>", rig.Journal());
                 rig.Stop();
             }
         }
@@ -70,8 +65,7 @@ namespace RENTERO.Tests
         [Fact]
         public void NoKnownDeviceMeansNoConnection()
         {
-            bool stop = false;
-            using (Rig rig = ConnectOverBluetooth("--dongle-names HEADSET/KEYBOARD", ref stop))
+            using (Rig rig = ConnectOverBluetooth("--dongle-names HEADSET/KEYBOARD"))
             {
                 Assert.Equal("RENTERO Unable to Establish Bluetooth Connection", rig.Form.Text);
                 rig.Stop();
@@ -82,8 +76,7 @@ namespace RENTERO.Tests
         public void UploadTo26K80OverBluetoothWritesThe26K80Image()
         {
             Rig.Settings["delayMS"] = 0;
-            bool stop = false;
-            using (Rig rig = ConnectOverBluetooth("--chip 26K80", ref stop))
+            using (Rig rig = ConnectOverBluetooth("--chip 26K80"))
             {
                 Assert.Equal("RENTERO Connected", rig.Form.Text);
                 var lines = new System.Collections.Generic.List<string> { "*** 26K80" };

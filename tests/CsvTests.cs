@@ -20,10 +20,6 @@ namespace RENTERO.Tests
 
         private static readonly string[] BitBoxes = { "e85_bit0", "e85_bit3", "e85_bit5", "fud_bit0", "fud_bit1", "fud_bit2" };
 
-        private static LogPoint[] Samples(Rig rig)
-        {
-            return rig.Get<LogPoint[]>("inDATA").Take(rig.Get<int>("dataPOS")).ToArray();
-        }
 
         /// <summary>A sample as the CSV carries it, field by field in the header's order.</summary>
         private static string Row(LogPoint p)
@@ -51,7 +47,7 @@ namespace RENTERO.Tests
                 Assert.Equal("RENTERO Export Complete", rig.Form.Text);
                 settings = SettingsFields.Select(rig.Text).ToArray();
                 bits = BitBoxes.Select(b => b + "=" + rig.Get<CheckBox>(b).Checked).ToArray();
-                rows = Samples(rig).Select(Row).ToArray();
+                rows = rig.Samples().Select(Row).ToArray();
 
                 string[] lines = File.ReadAllLines(path);
                 Assert.Equal(3 + 2 + rows.Length, lines.Length);
@@ -62,7 +58,7 @@ namespace RENTERO.Tests
                 Assert.Equal(LogHeader, lines[4]);
                 string[] firstSample = lines[5].Split(',');
                 Assert.Equal(37, firstSample.Length);
-                LogPoint p = Samples(rig)[0];
+                LogPoint p = rig.Samples()[0];
                 Assert.Equal(p.rpm.ToString(), firstSample[1]);
                 Assert.Equal(p.tps.ToString(), firstSample[5]);          // pedal
                 Assert.Equal(p.ignadv.ToString(System.Globalization.CultureInfo.InvariantCulture), firstSample[11]);
@@ -76,9 +72,9 @@ namespace RENTERO.Tests
                 rig.Key(Keys.F8);
                 Assert.Equal(settings, SettingsFields.Select(rig.Text).ToArray());
                 Assert.Equal(bits, BitBoxes.Select(b => b + "=" + rig.Get<CheckBox>(b).Checked).ToArray());
-                Assert.Equal(rows, Samples(rig).Select(Row).ToArray());
+                Assert.Equal(rows, rig.Samples().Select(Row).ToArray());
                 Assert.Equal("RENTERO " + path + " Firmware: 10/3//2, FF: 90, OL: 100, Options: 0_2_ON, LS: 2", rig.Form.Text);
-                LogPoint[] samples = Samples(rig);
+                LogPoint[] samples = rig.Samples();
                 int runs = samples.Where((s, i) => s.tps > 40 && (i + 1 == samples.Length || samples[i + 1].tps <= 40)).Count();
                 Assert.Equal(samples.Count(s => s.tps > 40) + 2 * runs, rig.Get<ChartControl>("chartControl1").Series[2].Points.Count);
             }
@@ -114,7 +110,7 @@ namespace RENTERO.Tests
                 File.WriteAllLines(path, lines);
                 rig.Files.Enqueue(path);
                 rig.Menu("loadToolStripMenuItem");
-                LogPoint[] samples = Samples(rig);
+                LogPoint[] samples = rig.Samples();
                 Assert.Equal(5000, samples.Length);
                 Assert.Equal(new[] { 0.0, 1, 2, 3 }, samples.Take(4).Select(s => s.timestamp));   // a step back moves on by 1
                 Assert.Equal(220, samples[0].oilf);

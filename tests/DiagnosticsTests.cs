@@ -6,11 +6,6 @@ namespace RENTERO.Tests
 {
     public class DiagnosticsTests
     {
-        private static string Journal(Rig rig)
-        {
-            string path = Path.Combine(rig.Dir, "journal");
-            return File.Exists(path) ? File.ReadAllText(path, System.Text.Encoding.GetEncoding(28591)) : "";
-        }
 
         [Fact]
         public void ReadCodesConnectsAndShowsSixCharacterCodesWithDescriptions()
@@ -80,12 +75,12 @@ namespace RENTERO.Tests
                 if (title != null)
                 {
                     Assert.Equal(title, rig.Form.Text);
-                    Assert.EndsWith("F" + (char)int.Parse(speedo) + (char)int.Parse(tach), Journal(rig));
+                    Assert.EndsWith("F" + (char)int.Parse(speedo) + (char)int.Parse(tach), rig.Journal());
                 }
                 else
                 {
                     Assert.Equal(new[] { message }, rig.Messages);
-                    Assert.DoesNotContain("F", Journal(rig).Replace("$#CJ", ""));
+                    Assert.DoesNotContain("F", rig.Journal().Replace("$#CJ", ""));
                     Assert.Equal("0", rig.Text(message == "Valid range is 0-15" ? "speedo" : "tach"));
                 }
             }
@@ -100,7 +95,7 @@ namespace RENTERO.Tests
                 rig.Connect();
                 rig.Click("checkButton17");
                 Rig.Pump(300);
-                Assert.EndsWith("D", Journal(rig));
+                Assert.EndsWith("D", rig.Journal());
             }
         }
 

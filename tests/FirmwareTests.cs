@@ -45,10 +45,6 @@ namespace RENTERO.Tests
             return rig;
         }
 
-        private static string Journal(Rig rig)
-        {
-            return File.ReadAllText(Path.Combine(rig.Dir, "journal"), Encoding.GetEncoding(28591));
-        }
 
         [Fact]
         public void UploadWritesEveryBlockVerifiesAndRestartsLogging()
@@ -86,7 +82,7 @@ namespace RENTERO.Tests
                 r => { if (usa) r.Get<System.Windows.Forms.TextBox>("country").Text = "United States"; }))
             {
                 Assert.Equal(message, rig.Messages.Last());
-                Assert.DoesNotContain("ZY", Journal(rig));
+                Assert.DoesNotContain("ZY", rig.Journal());
             }
         }
 
@@ -98,7 +94,7 @@ namespace RENTERO.Tests
             using (Rig rig = Upload("--chip " + chip, r => Hex(r.Dir, "short.hex", first, first + 0xC00, marker)))
             {
                 Assert.Equal("Invalid firmware file for " + chip + " chipset, update failed", rig.Messages.Last());
-                Assert.DoesNotContain("U", Journal(rig).Substring(Journal(rig).IndexOf("ZY")));
+                Assert.DoesNotContain("U", rig.Journal().Substring(rig.Journal().IndexOf("ZY")));
             }
         }
 
@@ -110,7 +106,7 @@ namespace RENTERO.Tests
             using (Rig rig = Upload(moduleArgs, Good))
             {
                 Assert.Equal(message, rig.Messages.Last());
-                Assert.DoesNotContain("V", Journal(rig).Substring(Journal(rig).IndexOf("ZY")));
+                Assert.DoesNotContain("V", rig.Journal().Substring(rig.Journal().IndexOf("ZY")));
             }
         }
 

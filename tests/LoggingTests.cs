@@ -7,10 +7,6 @@ namespace RENTERO.Tests
 {
     public class LoggingTests
     {
-        private static LogPoint[] Samples(Rig rig)
-        {
-            return rig.Get<LogPoint[]>("inDATA").Take(rig.Get<int>("dataPOS")).ToArray();
-        }
 
         /// <summary>The longest run of consecutive samples taken at part throttle.</summary>
         private static int LongestPartThrottleRun(LogPoint[] samples)
@@ -30,7 +26,7 @@ namespace RENTERO.Tests
                 rig.Key(Keys.F1);
                 Assert.Equal("RENTERO Starting logging", rig.Form.Text);
                 Assert.True(Rig.WaitFor(() => rig.Get<int>("dataPOS") > 60, 20000));
-                LogPoint[] samples = Samples(rig);
+                LogPoint[] samples = rig.Samples();
                 Assert.Contains(samples, p => p.tps > 40 && p.rpm > 5000 && p.boost > 10);
                 Assert.InRange(LongestPartThrottleRun(samples), 1, 9);
                 Assert.True(samples.Zip(samples.Skip(1), (a, b) => b.timestamp > a.timestamp).All(up => up));
@@ -47,7 +43,7 @@ namespace RENTERO.Tests
                 rig.Menu("wOTONLYToolStripMenuItem");
                 rig.Connect();
                 rig.Menu("startToolStripMenuItem");
-                Assert.True(Rig.WaitFor(() => LongestPartThrottleRun(Samples(rig)) > 9, 20000));
+                Assert.True(Rig.WaitFor(() => LongestPartThrottleRun(rig.Samples()) > 9, 20000));
             }
         }
 
@@ -93,7 +89,7 @@ namespace RENTERO.Tests
                 rig.Menu("startToolStripMenuItem");
                 Assert.True(Rig.WaitFor(() => rig.Get<int>("dataPOS") > 50, 20000));
                 rig.Key(Keys.F2);
-                LogPoint[] samples = Samples(rig);
+                LogPoint[] samples = rig.Samples();
                 ChartControl chart = rig.Get<ChartControl>("chartControl1");
                 int wot = samples.Count(p => p.tps > 40);
                 int runs = samples.Where((p, i) => p.tps > 40 && (i + 1 == samples.Length || samples[i + 1].tps <= 40)).Count();
@@ -114,7 +110,7 @@ namespace RENTERO.Tests
                 rig.Menu("startToolStripMenuItem");
                 Assert.True(Rig.WaitFor(() => rig.Get<int>("dataPOS") > 30, 20000));
                 rig.Menu("pauseToolStripMenuItem");
-                LogPoint[] samples = Samples(rig);
+                LogPoint[] samples = rig.Samples();
                 Series rpm = rig.Get<ChartControl>("chartControl1").Series[2];
                 Assert.Equal(samples.Length, rpm.Points.Count);
                 Assert.Equal(samples.Last().timestamp, rpm.Points[rpm.Points.Count - 1].Argument);

@@ -84,6 +84,16 @@ namespace RENTERO.Tests
 
         public string Text(string control) { return Get<Control>(control).Text; }
 
+        /// <summary>The samples logged so far.</summary>
+        public LogPoint[] Samples() { return Get<LogPoint[]>("inDATA").Take(Get<int>("dataPOS")).ToArray(); }
+
+        /// <summary>What the module stand-in received (started with --journal journal).</summary>
+        public string Journal()
+        {
+            string path = Path.Combine(Dir, "journal");
+            return File.Exists(path) ? File.ReadAllText(path, System.Text.Encoding.GetEncoding(28591)) : "";
+        }
+
         /// <summary>A user's click on a control (buttons, check buttons, labels).</summary>
         public void Click(string control)
         {
