@@ -203,7 +203,6 @@ namespace RENTERO
         {
             int index = 0;
             int extra_bytes2 = 0;
-            int frame_start;
             int dataByte;
             double temp;
             double correction;
@@ -253,7 +252,6 @@ namespace RENTERO
                     index = byte_counter;
                     dataOneByte2[0] = byteIN[index];
                     encoding_type = System.Text.Encoding.UTF8.GetString(dataOneByte2);
-                    frame_start = index;
            
                     encoding_data = "";
                     
