@@ -101,6 +101,7 @@ namespace RENTERO
         /// controls throws during setup.
         /// </summary>
         private ControlPoint[] resizeDATA = new ControlPoint[500];
+        private Size resize_size;   // the form's size when resizeDATA was captured
         /// <summary>
         /// Room for at most 20 adapters.
         /// </summary>
@@ -114,6 +115,9 @@ namespace RENTERO
             try
             {
                 InitializeComponent();
+                // Under Mono the menu strip's window is stacked over the controls in its row;
+                // restacking every child in the designer's order puts them back above it.
+                menuStrip1.HandleCreated += (s, e) => { foreach (Control c in Controls.Cast<Control>().Reverse().ToList()) c.BringToFront(); };
                 watcher.setForm1(this);  
 
             JB4interface.Text = "8/15/23";
@@ -249,6 +253,7 @@ namespace RENTERO
                 resizeDATA[x].FontSize = cList[x].Font.SizeInPoints;
                 resizeDATA[x].FontBold = cList[x].Font.Bold;
             }
+            resize_size = this.Size;
 
              // Populate the list first, then restore the saved port name into the combo text.
              updateCOMPorts(SerialPort.GetPortNames());
@@ -361,10 +366,10 @@ namespace RENTERO
             // Always equal to i. It indexes resizeDATA, which must line up with cList.
             int control_index = 0;
 
-            // 935 x 607 is the reference form size that the stored bounds belong to. Example: a
-            // width of 1870 gives a ratio of 2.0, so a control stored at x = 100 moves to x = 200.
-            old_dim.Width = this.Width / 935.0f;    // compare original size of form with new size then ratio the resize of all components
-            old_dim.Height = this.Height / 607.0f;
+            // resize_size is the form size that the stored bounds belong to. Example: twice its
+            // width gives a ratio of 2.0, so a control stored at x = 100 moves to x = 200.
+            old_dim.Width = this.Width / (float)resize_size.Width;    // compare original size of form with new size then ratio the resize of all components
+            old_dim.Height = this.Height / (float)resize_size.Height;
 
 
             for (int i = 0; i < cList.Count(); i++)
