@@ -252,8 +252,8 @@ namespace RENTERO
                     this.inDATA[startx].afr2));
                 chartControl1.Series[21].Points.Add(new DevExpress.XtraCharts.SeriesPoint(tick,
                     this.inDATA[startx].ffpid*100));
-                // Dividing by 1.00f changes the value's type to float and leaves the number as it
-                // is.
+                // The cast changes the value's type to float; dividing by 1.00f leaves the number
+                // as it is.
                 chartControl1.Series[22].Points.Add(new DevExpress.XtraCharts.SeriesPoint(tick,
                     (float)this.inDATA[startx].cps/1.00f));
                 chartControl1.Series[23].Points.Add(new DevExpress.XtraCharts.SeriesPoint(tick,
