@@ -74,6 +74,7 @@ namespace RENTERO
                     {                        
                         status_update("Unable to Establish Bluetooth Connection");
                         reset_bluetooth();
+                        Port1.Close();
                         return false;
                     }
                     status_update("Bluetooth found at address " + ByteArrayToHexString(mac_address) + "...");
@@ -280,6 +281,7 @@ namespace RENTERO
                                 if (index.Equals(buffer_size)) 
                                     index = 0;
                             }
+                        extra_bytes2 -= 36;
                         encoding_data = System.Text.Encoding.UTF8.GetString(TMAP_S1_7psi);
                     }
                     else if (encoding_type.Equals("Z")) //GET ECU SN and VIN
@@ -302,7 +304,7 @@ namespace RENTERO
                             if (index.Equals(buffer_size))
                                  index = 0;
                         }
-                        
+                        extra_bytes2 -= 12;
                          encoding_data = System.Text.Encoding.ASCII.GetString(ice_SN);
                     }
                             
@@ -404,8 +406,9 @@ namespace RENTERO
                         afr2.Text = (Math.Round(Convert.ToDecimal(encoding_data, CultureInfo.InvariantCulture) / 10, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);                        
                     else if (encoding_type.Equals("Y")) //upload required                      
                     {                        
-                         // A firmware-mismatch report stops both timers. The pending input is then
-                         // discarded so the rest of the stream is not parsed.
+                         // A firmware-mismatch report stops both timers. The pending input, in the
+                         // driver and in byteIN, is then discarded so the rest of the stream is
+                         // not parsed.
                          t1.Enabled = false;
                          t2.Enabled = false;
                                                                 
@@ -419,8 +422,7 @@ namespace RENTERO
 
                          if (bluetooth_connected.Equals(false))
                             Port1.DiscardInBuffer();
-                         else
-                            byte_counter = byte_counter_end;
+                         byte_counter = byte_counter_end;
                         
                     }
                     else if (encoding_type.Equals("L"))

@@ -88,9 +88,8 @@ namespace RENTERO
                 SaveFileDialog saveFD = new SaveFileDialog();
                 saveFD.Title = "Picture Export";
                 saveFD.Filter = "JPG files (*.jpg)|*.jpg|All files (*.*)|*.*";
-                // The default name uses the 12-hour clock with no AM/PM mark, so 14:05 and 02:05
-                // both give a name ending in "_0205".
-                saveFD.FileName = DateTime.Now.ToString("MMddyy_hhmm", CultureInfo.InvariantCulture);
+                // The default name uses the 24-hour clock, so 14:05 gives a name ending in "_1405".
+                saveFD.FileName = DateTime.Now.ToString("MMddyy_HHmm", CultureInfo.InvariantCulture);
                 saveFD.FilterIndex = 1;
                 saveFD.RestoreDirectory = true;
                 if (saveFD.ShowDialog() == DialogResult.OK)

@@ -124,8 +124,9 @@ namespace RENTERO
                 catch
                 {
                     MessageBox.Show("Failed");
+                    return;
                 }
-                // The end marker and the send happen whether or not the try block completed.
+                // The end marker and the send happen only once every field has converted.
                 rom_lines[25] = 0x24;
                 // Bytes are sent one at a time, so sending 26 bytes costs 26 times msDELAY2 in
                 // sleep.

@@ -83,7 +83,7 @@ namespace RENTERO
                   // These are Intel HEX fields: the byte count is at characters 1-2, the 16-bit
                   // address at 3-6, the record type at 7-8, and the data starts at 9.
                   lineLength = Convert.ToInt16(strggg.Substring(1, 2), 16);                        // Byte count
-                  thislineLoad = Convert.ToInt16(strggg.Substring(3, 4), 16);                        // Address
+                  thislineLoad = Convert.ToInt32(strggg.Substring(3, 4), 16);                        // Address
                   lineType = Convert.ToInt16(strggg.Substring(7, 2), 16);                          // Record type
 
                   // The USA check below is passed only when this exact record appears somewhere in
@@ -356,7 +356,8 @@ namespace RENTERO
   
   			// Over Bluetooth the first byte of byteIN is taken as the reply.
   			if (bluetooth_port.Equals(true)) zzzzz = byteIN[0]; else zzzzz = Port1.ReadChar();
-  			if (zzzzz.Equals("")) { return 88; }
+  			// No Bluetooth reply within the wait is a timeout, as a wired read that times out is.
+  			if (bluetooth_port.Equals(true) && byte_counter_end.Equals(0)) { return 88; }
   			return (zzzzz);
   		}
   		catch {return 88; }
@@ -560,6 +561,7 @@ namespace RENTERO
         catch
         {
           MessageBox.Show("Failed");
+          return;
         }
 
         // The # marker must stay at index 49, because 50 bytes are sent.

@@ -1,6 +1,7 @@
 #region Using Directives
 
 using System;
+using System.Globalization;
 using System.IO.Ports;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
@@ -40,77 +41,77 @@ namespace RENTERO
 				gtest = Convert.ToDecimal("25");
 			else gtest = Convert.ToDecimal("25");
 						
-			// Convert.ToDecimal throws rather than returning false when the text is empty or not a
-			// number, so a bad entry raises an exception instead of showing the range message.
-			// Invariant culture means a dot is always the decimal separator.
-			y = Convert.ToDecimal(cps1500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			// Text that is empty or not a number reads as -1, below every range here, so it gets
+			// that field's range message. Invariant culture means a dot is always the decimal
+			// separator.
+			if(!decimal.TryParse(cps1500.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > 100) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
 				cps1500.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(cps2000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(cps2000.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > 100) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
 				cps2000.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(cps2500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(cps2500.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > 100) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
 				cps2500.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(cps3000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(cps3000.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > 100) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
 				cps3000.Focus();
 				return false;
 			}
 			
-			y=Convert.ToDecimal(cps3500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(cps3500.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > 100) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
 				cps3500.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(cps4000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(cps4000.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > 100) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
 				cps4000.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(cps4500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(cps4500.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > 100) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
 				cps4500.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(cps5000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(cps5000.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > 100) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
 				cps5000.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(cps5500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(cps5500.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > 100) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
 				cps5500.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(cps6000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(cps6000.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > 100) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
 				cps6000.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(cps6500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(cps6500.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > 100) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
 				cps6500.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(cps7000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(cps7000.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > 100) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
 				cps7000.Focus();
@@ -118,7 +119,7 @@ namespace RENTERO
 			}
 			
 			// These fields accept 0 to 100 inclusive, and fractional values such as 99.5 pass.
-			y=Convert.ToDecimal(boost_limit_3rd.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(boost_limit_3rd.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > 100) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
 				boost_limit_3rd.Focus();
@@ -126,62 +127,62 @@ namespace RENTERO
 			}
 			
 			// Fuel values accept 0 to 200 inclusive.
-			y=Convert.ToDecimal(fuel2500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(fuel2500.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > 200) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0-200");
 				fuel2500.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(fuel3000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(fuel3000.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > 200) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0-200");
 				fuel3000.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(fuel3500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(fuel3500.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > 200) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0-200");
 				fuel3500.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(fuel4000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(fuel4000.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > 200) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0-200");
 				fuel4000.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(fuel4500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(fuel4500.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > 200) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0-200");
 				fuel4500.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(fuel5000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(fuel5000.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > 200) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0-200");
 				fuel5000.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(fuel5500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(fuel5500.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > 200) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0-200");
 				fuel5500.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(fuel6000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(fuel6000.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > 200) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0-200");
 				fuel6000.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(fuel6500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(fuel6500.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > 200) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0-200");
 				fuel6500.Focus();
 				return false;
 			}
 			
-			y=Convert.ToDecimal(six_cyl_timing.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(six_cyl_timing.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > 200) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0-200");
 				six_cyl_timing.Focus();
@@ -190,88 +191,88 @@ namespace RENTERO
 			
 			// Each rpm boost target must lie between 0 and gtest. With tmap_sensor "1", 36.1
 			// passes and 36.2 fails.
-			y=Convert.ToDecimal(rpm1500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(rpm1500.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > gtest) {
 				System.Windows.Forms.MessageBox.Show("Valid 1500rpm target is 0 - "+gtest, this.ToString());
 				rpm1500.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(rpm2000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(rpm2000.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > gtest) {
 				System.Windows.Forms.MessageBox.Show("Valid 2000rpm target is 0 - "+gtest, this.ToString());
 				rpm2000.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(rpm2500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(rpm2500.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > gtest) {
 				System.Windows.Forms.MessageBox.Show("Valid 2500rpm target is 0 - "+gtest, this.ToString());
 				rpm2500.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(rpm3000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(rpm3000.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > gtest) {
 				System.Windows.Forms.MessageBox.Show("Valid 3000rpm target is 0 - "+gtest, this.ToString());
 				rpm3000.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(rpm3500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(rpm3500.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > gtest) {
 				System.Windows.Forms.MessageBox.Show("Valid 3500rpm target is 0 - "+gtest, this.ToString());
 				rpm3500.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(rpm4000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(rpm4000.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > gtest) {
 				System.Windows.Forms.MessageBox.Show("Valid 4000rpm target is 0 - "+gtest, this.ToString());
 				rpm4000.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(rpm4500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(rpm4500.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > gtest) {
 				System.Windows.Forms.MessageBox.Show("Valid 4500rpm target is 0 - "+gtest, this.ToString());
 				rpm4500.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(rpm5000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(rpm5000.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > gtest) {
 				System.Windows.Forms.MessageBox.Show("Valid 5000rpm target is 0 - "+gtest, this.ToString());
 				rpm5000.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(rpm5500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(rpm5500.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > gtest) {
 				System.Windows.Forms.MessageBox.Show("Valid 5500rpm target is 0 - "+gtest, this.ToString());
 				rpm5500.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(rpm6000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(rpm6000.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > gtest) {
 				System.Windows.Forms.MessageBox.Show("Valid 6000rpm target is 0 - "+gtest, this.ToString());
 				rpm6000.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(rpm6500.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(rpm6500.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > gtest) {
 				System.Windows.Forms.MessageBox.Show("Valid 6500rpm target is 0 - "+gtest, this.ToString());
 				rpm6500.Focus();
 				return false;
 			}
-			y=Convert.ToDecimal(rpm7000.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(rpm7000.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > gtest) {
 				System.Windows.Forms.MessageBox.Show("Valid 7000rpm target is 0 - "+gtest, this.ToString());
 				rpm7000.Focus();
 				return false;
 			}
 			
-			// Convert.ToInt16 accepts only whole numbers, so "50.5" throws instead of failing the
-			// range check. Values outside -32768 to 32767 also throw.
-			x=Convert.ToInt16(meth_trigger.Text, System.Globalization.CultureInfo.InvariantCulture);
+			// These take whole numbers only: "50.5", or a value outside -32768 to 32767, reads as
+			// -1 and fails the range check.
+			if(!Int16.TryParse(meth_trigger.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out x)) x = -1;
 			if( x < 0 || x > 100 ) {
 					System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
 					meth_trigger.Focus();
 					return false;
 				}
-			x=Convert.ToInt16(m1lagfix.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!Int16.TryParse(m1lagfix.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out x)) x = -1;
 			if( x < 0 || x > 100 ) {
 					System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
 					m1lagfix.Focus();
@@ -279,7 +280,7 @@ namespace RENTERO
 				}
 			
 			// The boost safety failsafe shares the same ceiling as the rpm targets.
-			y = Convert.ToDecimal(m1boostlimit.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(m1boostlimit.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > gtest ) {
 					System.Windows.Forms.MessageBox.Show("Valid boost safety failsafe is 0 - "+gtest, this.ToString());
 					m1boostlimit.Focus();
@@ -287,14 +288,14 @@ namespace RENTERO
 				}
 			
 			// The feed forward maximum allows a wider range of 0 to 150.
-			x=Convert.ToInt16(feed_forward.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!Int16.TryParse(feed_forward.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out x)) x = -1;
 			if( x < 0 || x > 150 ) {
 					System.Windows.Forms.MessageBox.Show("Valid ffmax range is 0-150");
 					feed_forward.Focus();
 					return false;
 				}
 			
-			x=Convert.ToInt16(future_use_a.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!Int16.TryParse(future_use_a.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out x)) x = -1;
 			if( x < 0 || x > 100 ) {
 					System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
 					future_use_a.Focus();
@@ -302,32 +303,32 @@ namespace RENTERO
 				}
 			
 			// Open loop fuel also allows 0 to 150.
-			x=Convert.ToInt16(open_loop.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!Int16.TryParse(open_loop.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out x)) x = -1;
 			if( x < 0 || x > 150 ) {
 					System.Windows.Forms.MessageBox.Show("Valid open loop fuel setting is 0-150");
 					open_loop.Focus();
 					return false;
 				}
 			
-			x=Convert.ToInt16(meth_safety.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!Int16.TryParse(meth_safety.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out x)) x = -1;
 			if( x < 0 || x > 100 ) {
 					System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
 					meth_safety.Focus();
 					return false;
 				}
-			x=Convert.ToInt16(m1throttle.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!Int16.TryParse(m1throttle.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out x)) x = -1;
 			if( x < 0 || x > 100 ) {
 					System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
 					m1throttle.Focus();
 					return false;
 				}
-			x=Convert.ToInt16(m1pidgain.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!Int16.TryParse(m1pidgain.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out x)) x = -1;
 			if( x < 0 || x > 100 ) {
 					System.Windows.Forms.MessageBox.Show("Valid pidgain range is 0-100");
 					m1pidgain.Focus();
 					return false;
 				}
-			x=Convert.ToInt16(meth_safety.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!Int16.TryParse(meth_safety.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out x)) x = -1;
 			if( x < 0 || x > 100 ) {
 					System.Windows.Forms.MessageBox.Show("Valid range is 0-100");
 					meth_safety.Focus();
@@ -335,21 +336,21 @@ namespace RENTERO
 				}
 			
 			// The per-gear boost limits are held to gtest as well.
-			y = Convert.ToDecimal(boost_limit_1st.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(boost_limit_1st.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > gtest ) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0 - "+gtest, this.ToString());
 				boost_limit_1st.Focus();
 				return false;
 			}
 			
-			y = Convert.ToDecimal(boost_limit_2nd.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(boost_limit_2nd.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > gtest ) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0 - "+gtest, this.ToString());
 				boost_limit_2nd.Focus();
 				return false;
 			}
 			
-			y = Convert.ToDecimal(boost_limit_3rd.Text, System.Globalization.CultureInfo.InvariantCulture);
+			if(!decimal.TryParse(boost_limit_3rd.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out y)) y = -1;
 			if( y < 0 || y > gtest ) {
 				System.Windows.Forms.MessageBox.Show("Valid range is 0 - "+gtest, this.ToString());
 				boost_limit_3rd.Focus();

@@ -352,23 +352,20 @@ namespace RENTERO
                                 nw = Convert.ToDouble(n, CultureInfo.InvariantCulture);
                                 // The timestamp is built up from deltas, so it never goes
                                 // backwards. A drop adds 1, and a rise adds the difference. Raw
-                                // times 10, 11, 2, 3 give 10, 11, 12, 13, because nx holds the
-                                // built-up value rather than the raw one.
+                                // times 10, 11, 2, 3.5 give 10, 11, 12, 13.5.
                                 if (nw < nx)
                                     ny++;
                                 else ny += (nw - nx);
-                                // Later rows are compared against the built-up time. After a drop,
-                                // each row adds 1 until the raw time passes that value again.
-                                nx = ny;
+                                // Later rows are compared against this row's raw time, so after a
+                                // drop each row again adds its real interval.
+                                nx = nw;
                                 inDATA[dataPOS].timestamp = ny;
                                 nf = nb.IndexOf(",", 0);
                                 n = nb.Substring(0, nf);
                                 nb = nb.Substring(nf + 1);
-                                // A field longer than 5 characters becomes "99999". That is
-                                // outside Int16, so the conversion throws and the row ends in the
-                                // catch below.
+                                // A field longer than 5 characters becomes "99999".
                                 if (n.Length > 5) n = "99999";
-                                inDATA[dataPOS].rpm = Convert.ToInt16(n, CultureInfo.InvariantCulture);
+                                inDATA[dataPOS].rpm = Convert.ToInt32(n, CultureInfo.InvariantCulture);
                                 rpm.Text = "0";
                                 nf = nb.IndexOf(",", 0);
                                 n = nb.Substring(0, nf);

@@ -286,7 +286,6 @@ namespace RENTERO
                 // p2 is the same array as p, not a copy. Captions written into p below are exactly
                 // what AddRange(p2) shows.
                 string[] p2 = p;
-                int counter = 0;
 
                 // The LIKE filter is broad. The "(COM" check below narrows it to entries whose
                 // caption names a port, such as "... (COM3)".
@@ -300,9 +299,11 @@ namespace RENTERO
                     if (rs["Caption"].ToString().Contains("(COM"))
                     {
 
-                        // Each matching caption replaces an entry of p in WMI order. Finding more
-                        // matches than p.Length throws into the catch below.
-                        p[counter++] = rs["Caption"].ToString();
+                        // Each matching caption replaces the entry of p that holds the port it
+                        // names, so a port with no device entry keeps its plain name.
+                        string caption = rs["Caption"].ToString();
+                        int at = Array.IndexOf(p, caption.Substring(caption.IndexOf("(COM") + 1).Split(')')[0]);
+                        if (at >= 0) p[at] = caption;
                     }
 
 

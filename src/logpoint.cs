@@ -45,7 +45,7 @@ namespace RENTERO
             this.meth = p12;
             this.oiltemp = p14;
             this.gear = p15;
-            this.ffpid = p16;
+            this.ffpid = p13;
 
 
 

@@ -68,6 +68,7 @@ namespace RENTERO.Tests
             using (Rig rig = ConnectOverBluetooth("--dongle-names HEADSET/KEYBOARD"))
             {
                 Assert.Equal("RENTERO Unable to Establish Bluetooth Connection", rig.Form.Text);
+                Assert.False(rig.Get<SerialPort>("Port1").IsOpen);
                 rig.Stop();
             }
         }

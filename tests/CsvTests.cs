@@ -106,13 +106,13 @@ namespace RENTERO.Tests
                 string path = Path.Combine(rig.Dir, "long.csv");
                 var lines = new System.Collections.Generic.List<string> { "Firmware,Interface", "10/3//2,8/15/23", "BoostSafety,PID Gain", "20,30", LogHeader };
                 for (int i = 0; i < 5003; i++)
-                    lines.Add((i == 2 ? 0.1 : i).ToString(System.Globalization.CultureInfo.InvariantCulture) + ",3000,1.5,2.5,10.2,90,250,5,60,80,1800,8.5,8,118,2,14.5,40,210,11.8,3,50,65,1,2,0.5,0,0,0,0,0,220,190,80");
+                    lines.Add((i < 2 ? i : (i - 2) * 0.25).ToString(System.Globalization.CultureInfo.InvariantCulture) + ",3000,1.5,2.5,10.2,90,250,5,60,80,1800,8.5,8,118,2,14.5,40,210,11.8,3,50,65,1,2,0.5,0,0,0,0,0,220,190,80");
                 File.WriteAllLines(path, lines);
                 rig.Files.Enqueue(path);
                 rig.Menu("loadToolStripMenuItem");
                 LogPoint[] samples = rig.Samples();
                 Assert.Equal(5000, samples.Length);
-                Assert.Equal(new[] { 0.0, 1, 2, 3 }, samples.Take(4).Select(s => s.timestamp));   // a step back moves on by 1
+                Assert.Equal(new[] { 0.0, 1, 2, 2.25, 2.5 }, samples.Take(5).Select(s => s.timestamp));   // a restart moves on by 1, then by its own steps
                 Assert.Equal(220, samples[0].oilf);
                 Assert.Equal(80, samples[0].transf);
                 Assert.Equal(0, samples[0].e85);

@@ -63,9 +63,10 @@ namespace RENTERO.Tests
         [Fact]
         public void UploadTo26K80TakesItsOwnRegion()
         {
-            using (Rig rig = Upload("--chip 26K80", r => Hex(r.Dir, "fw.hex", 0x800, 0x2200, "*** 26K80")))
+            // The last record lies in the upper half of the address space, as the 26K80's do.
+            using (Rig rig = Upload("--chip 26K80", r => Hex(r.Dir, "fw.hex", 0x800, 0x2200, "*** 26K80", extraAt: 0x8000)))
             {
-                Assert.Contains("RENTERO Writing 26K80 103/103", rig.Titles);
+                Assert.Contains("RENTERO Writing 26K80 480/480", rig.Titles);
                 Assert.Contains(rig.Titles, t => t.StartsWith("RENTERO Update Complete in "));
             }
         }

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
@@ -133,6 +134,33 @@ namespace RENTERO.Tests
                 Assert.Equal("", rig.Text("n1minrpm"));
                 tabs.SelectedTab = rig.Get<TabPage>("tabPage2");
                 Assert.True(Rig.WaitFor(() => rig.Text("n1minrpm") == "3000", 5000));
+            }
+        }
+
+        /// <summary>A reply that comes in pieces, as the dongle's attribute values bring it: a
+        /// binary block that is not all there yet waits for the rest.</summary>
+        [Fact]
+        public void BlockThatHasNotAllArrivedWaitsForTheRest()
+        {
+            using (var rig = new Rig(module: false))
+            {
+                rig.Open();
+                rig.Set("bluetooth_port", true);
+                byte[] timing = Enumerable.Repeat((byte)50, 37).ToArray();
+                timing[0] = (byte)'a';
+                timing[13] = 1;
+                byte[] reply = timing.Concat(System.Text.Encoding.ASCII.GetBytes("ZWB0STANDIN12")).ToArray();
+                Action<byte[]> arrive = piece =>
+                {
+                    rig.Form.ATTClientAttributeValueEvent(null, new Bluegiga.BLE.Events.ATTClient.AttributeValueEventArgs(0, 0, 0, piece));
+                    rig.Call("parse_data");
+                };
+                arrive(reply.Take(43).ToArray());
+                Assert.Equal("7.1", rig.Text("rpm1500"));
+                Assert.Equal("", rig.Text("vin"));
+                arrive(reply.Skip(43).ToArray());
+                Assert.Equal("WB0STANDIN12", rig.Text("vin"));
+                Assert.Equal(rig.Get<int>("byte_counter_end"), rig.Get<int>("byte_counter"));
             }
         }
 

@@ -58,6 +58,7 @@ namespace RENTERO.Tests
         [Theory]
         [InlineData("1", "cps1500", "101", "Valid range is 0-100")]
         [InlineData("1", "fuel6500", "201", "Valid range is 0-200")]
+        [InlineData("1", "fuel3000", "", "Valid range is 0-200")]
         [InlineData("1", "rpm3000", "36.2", "Valid 3000rpm target is 0 - 36.1")]
         [InlineData("2", "rpm3000", "43.1", "Valid 3000rpm target is 0 - 43")]
         [InlineData("3", "m1boostlimit", "25.1", "Valid boost safety failsafe is 0 - 25")]
@@ -85,6 +86,28 @@ namespace RENTERO.Tests
                 rig.Get<TextBox>("tmap_sensor").Text = "1";
                 Reread(rig);
                 Assert.Equal("18.5", rig.Text("rpm7000"));
+            }
+        }
+
+        /// <summary>A value in range that the packet cannot carry stops the save: nothing is sent.</summary>
+        [Theory]
+        [InlineData("checkButton11", "cps2000", "50.5", "page2", "cps7000", "16")]
+        [InlineData("checkButton12", "n1minrpm", "3500.5", "tabPage2", "n1minrpm", "3000")]
+        public void SettingsThatCannotBeSentAreNotSent(string button, string field, string value, string tab, string shown, string stored)
+        {
+            using (var rig = new Rig())
+            {
+                rig.Open();
+                rig.Connect();
+                Assert.True(Rig.WaitFor(() => rig.Text(shown) == stored));
+                rig.Get<TextBox>(field).Text = value;
+                rig.Click(button);
+                Assert.Equal("Failed", rig.Messages.Single());
+                Assert.DoesNotContain("Saved", rig.Form.Text);
+                rig.Get<TextBox>(shown).Text = "";
+                rig.Get<TabControl>("tab1").SelectedTab = rig.Get<TabPage>("page1");
+                rig.Get<TabControl>("tab1").SelectedTab = rig.Get<TabPage>(tab);
+                Assert.True(Rig.WaitFor(() => rig.Text(shown) == stored, 5000));
             }
         }
 
