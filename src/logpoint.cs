@@ -14,58 +14,57 @@ namespace RENTERO
 
         /// <summary>
         /// Arguments are matched by position only, and the parameter order does not follow the
-        /// field order; for example, d7 comes after p10 and p11 fills fuelp, so each argument must
-        /// be checked against the assignments below.
+        /// field order; for example, egt comes after accel, so each argument must be checked
+        /// against the assignments below.
         /// </summary>
-        public LogPoint(decimal d1, decimal d2, decimal d3, decimal d4, decimal d5, decimal d6,decimal d8, decimal d9, decimal d10, decimal d11, decimal d12, decimal d13, decimal d14, decimal d15, int p1, int p2, int p3, int p4, int p5, int p6, int p7, double p8, int p9, int p10, decimal d7, int p11, int p12, int p13, int p14,int p15,int p16,int p17,int p18,int p19, decimal p20, decimal p21, int p22)
+        public LogPoint(decimal boost, decimal dmetarget, decimal dmeboost, decimal ignadv, decimal afr, decimal avgign,decimal afr2, decimal cps, decimal kr_1, decimal kr_2, decimal kr_3, decimal kr_4, decimal kr_5, decimal kr_6, int rpm, int tps, int iat, int pwm, int fuel, int map, int clock, double timestamp, int timer1, int accel, decimal egt, int fuelp, int meth, int ffpid, int oiltemp,int gear,int oilf,int waterf,int transf,int e85, decimal boost2, decimal trims2, int mph)
         {
-            this.boost = d1;
-            this.rpm = p1;
-            this.tps = p2;
-            this.iat = p3;
-            this.pwm = p4;
-            this.fuel = p5;
-            this.map = p6;
-            this.clock = p7;
-            this.timestamp = p8;
+            this.boost = boost;
+            this.rpm = rpm;
+            this.tps = tps;
+            this.iat = iat;
+            this.pwm = pwm;
+            this.fuel = fuel;
+            this.map = map;
+            this.clock = clock;
+            this.timestamp = timestamp;
 
-            this.dmetarget = d2;
-            this.dmeboost = d3;
-            this.timer1 = p9;
-            this.accel = p10;
-            // p11 is an int, and it widens to decimal without loss, so fuelp always holds a whole
-            // number.
-            this.fuelp = p11;
-            this.ignadv = d4;
-            this.afr = d5;
-            this.avgign = d6;
-            this.egt = d7;
-            // egt and dmebt both take d7, so they always hold the same value here.
-            this.dmebt = d7;
-            this.meth = p12;
-            this.oiltemp = p14;
-            this.gear = p15;
-            this.ffpid = p13;
+            this.dmetarget = dmetarget;
+            this.dmeboost = dmeboost;
+            this.timer1 = timer1;
+            this.accel = accel;
+            // fuelp is taken as an int, and it widens to decimal without loss, so the field always
+            // holds a whole number.
+            this.fuelp = fuelp;
+            this.ignadv = ignadv;
+            this.afr = afr;
+            this.avgign = avgign;
+            this.egt = egt;
+            // dmebt takes the egt argument too, so the two always hold the same value here.
+            this.dmebt = egt;
+            this.meth = meth;
+            this.oiltemp = oiltemp;
+            this.gear = gear;
+            this.ffpid = ffpid;
 
 
 
-            this.afr2 = d8;
-            this.cps = d9;
-            this.kr_1 = d10;
-            this.kr_2 = d11;           
-            this.kr_3 = d12;
-            this.kr_4 = d13;
-            this.kr_5 = d14;
-            this.kr_6 = d15;
+            this.afr2 = afr2;
+            this.cps = cps;
+            this.kr_1 = kr_1;
+            this.kr_2 = kr_2;           
+            this.kr_3 = kr_3;
+            this.kr_4 = kr_4;
+            this.kr_5 = kr_5;
+            this.kr_6 = kr_6;
 
-            this.oilf = p16;
-            this.waterf = p17;
-            this.transf = p18;
-            this.e85 = p19;
-            // p20 and p21 are decimals even though the other p parameters are ints.
-            this.boost2 = p20;
-            this.trims2 = p21;
-            this.mph = p22;
+            this.oilf = oilf;
+            this.waterf = waterf;
+            this.transf = transf;
+            this.e85 = e85;
+            this.boost2 = boost2;
+            this.trims2 = trims2;
+            this.mph = mph;
         }
     }
 }
