@@ -30,7 +30,7 @@ namespace RENTERO
         /// </summary>
         private string search_code(string lc_code)
         {
-            for(int lc_counter=0;lc_counter<5000;lc_counter++)
+            for(int lc_counter=0;lc_counter<code_array.Length;lc_counter++)
             {
                 if (code_array[lc_counter].StartsWith(lc_code))
                     return code_array[lc_counter];
@@ -591,8 +591,7 @@ namespace RENTERO
             // gives 0x0012.
             if (e.end.Equals((UInt16)0xFFFF))
             {
-                int lc_service = e.start + 2;
-                bt_service = (UInt16)lc_service;
+                bt_service = (UInt16)(e.start + 2);
             }
         }
 

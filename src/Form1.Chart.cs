@@ -357,9 +357,9 @@ namespace RENTERO
                     inDATA[dataPOS].trims2 = Convert.ToDecimal(trims2.Text, CultureInfo.InvariantCulture);
                     inDATA[dataPOS].mph = Convert.ToInt16(speed.Text, CultureInfo.InvariantCulture);
                     dataPOS++;
-                    // Only the exact count 5000 triggers the pause, so this stop relies on dataPOS
-                    // moving up one at a time.
-                    if (dataPOS.Equals(5000))
+                    // Only the exact count inDATA.Length triggers the pause, so this stop relies on
+                    // dataPOS moving up one at a time.
+                    if (dataPOS.Equals(inDATA.Length))
                     { 
                         pauseToolStripMenuItem_Click(null, null);
                     }
@@ -442,82 +442,82 @@ namespace RENTERO
                     while (j < dataPOS)
                     {
                         timestamp_last = inDATA[j].timestamp;
-                        chartControl1.Series[0].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[0].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                     (double)inDATA[j].boost}));
                         // Traces are scaled to share one axis. tps, pwm, fuel, accel, afr, meth,
                         // ffpid and e85 are multiplied by 100, so tps 45 plots as 4500. iat,
                         // oiltemp, oilf, waterf, transf and mph are divided by 10, so iat 253
                         // plots as 25.3.
-                        chartControl1.Series[1].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[1].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                     (double)(inDATA[j].tps*100)}));
-                        chartControl1.Series[2].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[2].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                     (double)inDATA[j].rpm}));
-                        chartControl1.Series[3].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[3].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                     (double)(inDATA[j].pwm)*100}));
-                        chartControl1.Series[4].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[4].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                     (double)(inDATA[j].fuel)*100}));
-                        chartControl1.Series[5].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[5].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                     (float)(inDATA[j].iat)/10}));
-                        chartControl1.Series[6].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[6].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                     (double)inDATA[j].dmeboost}));
-                        chartControl1.Series[7].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[7].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                     (double)inDATA[j].dmetarget}));
-                        chartControl1.Series[8].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[8].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                     (double)inDATA[j].clock}));
-                        chartControl1.Series[9].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[9].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                     (double)inDATA[j].accel*100}));
-                        chartControl1.Series[10].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[10].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                     (double)inDATA[j].map}));
-                        chartControl1.Series[11].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[11].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                     (double)inDATA[j].fuelp}));
-                        chartControl1.Series[12].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[12].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                     (double)inDATA[j].ignadv}));
-                        chartControl1.Series[13].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
-                    (double)inDATA[j].avgign*1}));
-                        chartControl1.Series[14].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[13].Points.Add(new SeriesPoint(timestamp_last, new object[] {
+                    (double)inDATA[j].avgign}));
+                        chartControl1.Series[14].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                     (double)inDATA[j].afr*100}));
-                        chartControl1.Series[15].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[15].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                     (double)inDATA[j].egt}));
-                        chartControl1.Series[16].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[16].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                     (double)inDATA[j].dmebt}));
-                        chartControl1.Series[17].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[17].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                   (double)inDATA[j].meth*100}));
-                        chartControl1.Series[18].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[18].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                     (float)(inDATA[j].oiltemp)/10}));
-                        chartControl1.Series[19].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[19].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                    (double)inDATA[j].gear}));
-                        chartControl1.Series[20].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[20].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                     (double)inDATA[j].afr2}));
-                        chartControl1.Series[21].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[21].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                    (double)inDATA[j].ffpid*100}));
-                        chartControl1.Series[22].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
-                  (float)inDATA[j].cps/1}));
+                        chartControl1.Series[22].Points.Add(new SeriesPoint(timestamp_last, new object[] {
+                  (float)inDATA[j].cps}));
 
-                        chartControl1.Series[23].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[23].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                     (double)inDATA[j].kr_1}));
-                        chartControl1.Series[24].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[24].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                    (double)inDATA[j].kr_2}));
-                        chartControl1.Series[25].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[25].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                    (double)inDATA[j].kr_3}));
-                        chartControl1.Series[26].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[26].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                     (double)inDATA[j].kr_4}));
-                        chartControl1.Series[27].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[27].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                     (double)inDATA[j].kr_5}));
-                        chartControl1.Series[28].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[28].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                    (double)inDATA[j].kr_6}));
-                        chartControl1.Series[29].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[29].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                    (float)inDATA[j].oilf/10}));
-                        chartControl1.Series[30].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[30].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                   (float)inDATA[j].waterf/10}));
-                        chartControl1.Series[31].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[31].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                    (float)inDATA[j].transf/10}));
-                        chartControl1.Series[32].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[32].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                   (double)inDATA[j].e85*100}));
-                        chartControl1.Series[33].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[33].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                    (double)inDATA[j].trims2}));
-                        chartControl1.Series[34].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[34].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                    (double)inDATA[j].boost2}));
-                        chartControl1.Series[35].Points.Add(new SeriesPoint(((object)(timestamp_last)), new object[] {
+                        chartControl1.Series[35].Points.Add(new SeriesPoint(timestamp_last, new object[] {
                    (float)inDATA[j].mph/10}));
 
 

@@ -174,8 +174,8 @@ namespace RENTERO
             // scaled to it.
             boost_SCALE = 50;
             boostSCALE.Text = boost_SCALE.ToString(System.Globalization.CultureInfo.InvariantCulture);
-            ((AxisBase)((XYDiagram)this.chartControl1.Diagram).AxisY).WholeRange.MaxValue = boost_SCALE;
-            ((AxisBase)((XYDiagram)this.chartControl1.Diagram).AxisY).VisualRange.MaxValue = boost_SCALE;
+            ((XYDiagram)this.chartControl1.Diagram).AxisY.WholeRange.MaxValue = boost_SCALE;
+            ((XYDiagram)this.chartControl1.Diagram).AxisY.VisualRange.MaxValue = boost_SCALE;
 
             msDELAY2 = 50;
             dataPOS = 0;
@@ -283,10 +283,6 @@ namespace RENTERO
 
             try
             {
-                // p2 is the same array as p, not a copy. Captions written into p below are exactly
-                // what AddRange(p2) shows.
-                string[] p2 = p;
-
                 // The LIKE filter is broad. The "(COM" check below narrows it to entries whose
                 // caption names a port, such as "... (COM3)".
                 var searcher = new System.Management.ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_PnPEntity WHERE Caption LIKE '%COM%'");
@@ -311,7 +307,7 @@ namespace RENTERO
 
 
                 commportB.Items.Clear();
-                commportB.Items.AddRange(p2);
+                commportB.Items.AddRange(p);
                 return;
 
 
@@ -361,16 +357,13 @@ namespace RENTERO
         private void Form1_Resize(object sender, EventArgs e)
         {
 
-            SizeF old_dim;
-            old_dim = new SizeF();
-
-            // Always equal to i. It indexes resizeDATA, which must line up with cList.
-            int control_index = 0;
+            SizeF scale;
+            scale = new SizeF();
 
             // resize_size is the form size that the stored bounds belong to. Example: twice its
             // width gives a ratio of 2.0, so a control stored at x = 100 moves to x = 200.
-            old_dim.Width = this.Width / (float)resize_size.Width;    // compare original size of form with new size then ratio the resize of all components
-            old_dim.Height = this.Height / (float)resize_size.Height;
+            scale.Width = this.Width / (float)resize_size.Width;    // compare original size of form with new size then ratio the resize of all components
+            scale.Height = this.Height / (float)resize_size.Height;
 
 
             for (int i = 0; i < cList.Count(); i++)
@@ -383,18 +376,17 @@ namespace RENTERO
 
                 // A font is rebuilt at the stored point size rather than the scaled one, so text
                 // keeps its design size. Only the bold flag carries over from the original style.
-                if (resizeDATA[control_index].FontBold == true)
-                    ctl.Font = new Font(ctl.Font.FontFamily.GetName(0), resizeDATA[control_index].FontSize, FontStyle.Bold);
+                if (resizeDATA[i].FontBold == true)
+                    ctl.Font = new Font(ctl.Font.FontFamily.GetName(0), resizeDATA[i].FontSize, FontStyle.Bold);
                 else
-                    ctl.Font = new Font(ctl.Font.FontFamily.GetName(0), resizeDATA[control_index].FontSize);
+                    ctl.Font = new Font(ctl.Font.FontFamily.GetName(0), resizeDATA[i].FontSize);
 
                 // The int casts truncate. Example: a width of 75 at a ratio of 1.5 gives 112.5,
                 // stored as 112.
-                ctl.SetBounds(((int)((resizeDATA[control_index].x * old_dim.Width))),
-                                      ((int)((resizeDATA[control_index].y * old_dim.Height))),
-                                      ((int)((resizeDATA[control_index].width * old_dim.Width))),
-                                      ((int)((resizeDATA[control_index].height * old_dim.Height))));
-                control_index++;
+                ctl.SetBounds(((int)((resizeDATA[i].x * scale.Width))),
+                                      ((int)((resizeDATA[i].y * scale.Height))),
+                                      ((int)((resizeDATA[i].width * scale.Width))),
+                                      ((int)((resizeDATA[i].height * scale.Height))));
             }
         }
 
