@@ -207,10 +207,10 @@ namespace RENTERO
             int dataByte;
             double temp;
             double correction;
-            byte[] TMAP_S1_7psi = new byte[40];
+            byte[] a_block = new byte[40];
             byte[] ice_SN = new byte[12];
             byte[] dataOneByte = new byte[1];
-            byte[] dataOneByte2 = new byte[1];
+            byte[] tagOneByte = new byte[1];
             
              if (tmap_sensor.Text.Equals("1")) //TMAP sensor 7psi (blue)
                 correction = 7.045;
@@ -219,7 +219,6 @@ namespace RENTERO
              else
                 correction = 10.0; // TMAP sensor 30psi (gold)
                          
-            System.Text.Encoding encoding = System.Text.Encoding.UTF8;
             String encoding_type="";
             String encoding_data = "";                       
             
@@ -251,8 +250,8 @@ namespace RENTERO
                 while (!(byte_counter.Equals(byte_counter_end)))
                 {
                     index = byte_counter;
-                    dataOneByte2[0] = byteIN[index];
-                    encoding_type = System.Text.Encoding.UTF8.GetString(dataOneByte2);
+                    tagOneByte[0] = byteIN[index];
+                    encoding_type = System.Text.Encoding.UTF8.GetString(tagOneByte);
            
                     encoding_data = "";
                     
@@ -276,13 +275,13 @@ namespace RENTERO
                             {
                                 // The block is copied byte by byte, wrapping with the ring; the
                                 // per-field values further down read this copy.
-                                TMAP_S1_7psi[i] = byteIN[index];
+                                a_block[i] = byteIN[index];
                                 index ++;
                                 if (index.Equals(buffer_size)) 
                                     index = 0;
                             }
                         extra_bytes2 -= 36;
-                        encoding_data = System.Text.Encoding.UTF8.GetString(TMAP_S1_7psi);
+                        encoding_data = System.Text.Encoding.UTF8.GetString(a_block);
                     }
                     else if (encoding_type.Equals("Z")) //GET ECU SN and VIN
                     {                                                
@@ -369,7 +368,7 @@ namespace RENTERO
                              ln_lastCLOCK = Convert.ToInt32(encoding_data, CultureInfo.InvariantCulture);
                         else
                         {
-                             temp = ((Convert.ToInt32(encoding_data, CultureInfo.InvariantCulture) - ln_lastCLOCK) / 1);
+                             temp = Convert.ToInt32(encoding_data, CultureInfo.InvariantCulture) - ln_lastCLOCK;
                              clock.Text = Convert.ToInt32(temp).ToString(CultureInfo.InvariantCulture);                                
                              ln_lastCLOCK = Convert.ToInt32(encoding_data, CultureInfo.InvariantCulture);
                         }
@@ -383,9 +382,9 @@ namespace RENTERO
                     else if (encoding_type.Equals("E"))
                         fuel.Text = encoding_data;                                              
                     else if (encoding_type.Equals("&"))
-                       egt.Text = (Math.Round(Convert.ToDecimal(encoding_data, CultureInfo.InvariantCulture) / 1M, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);                                                            
+                       egt.Text = (Math.Round(Convert.ToDecimal(encoding_data, CultureInfo.InvariantCulture), 1)).ToString("0.0.##", CultureInfo.InvariantCulture);                                                            
                     else if (encoding_type.Equals("k"))
-                       trims2.Text = (Math.Round(Convert.ToDecimal(encoding_data, CultureInfo.InvariantCulture) / 1M, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);                       
+                       trims2.Text = (Math.Round(Convert.ToDecimal(encoding_data, CultureInfo.InvariantCulture), 1)).ToString("0.0.##", CultureInfo.InvariantCulture);                       
                     else if (encoding_type.Equals("!"))
                         gear.Text = encoding_data;
                     else if (encoding_type.Equals("l"))
@@ -470,7 +469,7 @@ namespace RENTERO
                     {
                         // The "a" block carries the sensor code at offset 13. The scale is reset
                         // from it before the boost cells below are converted.
-                        tmap_sensor.Text = Convert.ToByte(TMAP_S1_7psi[12]).ToString();
+                        tmap_sensor.Text = a_block[12].ToString();
                         if (tmap_sensor.Text.Equals("1")) //TMAP sensor 7psi (blue)
                             correction = 7.045;
                         else if (tmap_sensor.Text.Equals("2"))
@@ -478,46 +477,46 @@ namespace RENTERO
                        else
                            correction = 10.0; // TMAP sensor 30psi (gold)
                     
-                        // Payload byte n (1-36, counted from the tag) is TMAP_S1_7psi[n - 1], so a
+                        // Payload byte n (1-36, counted from the tag) is a_block[n - 1], so a
                         // block that straddles the end of byteIN reads the same as any other.
-                        rpm1500.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[0]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);          //1500 rpm level                              
-                        rpm2000.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[1]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);          //2000 rpm level
-                        rpm2500.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[2]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);          //2500 rpm level
-                        rpm3000.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[3]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
-                        rpm3500.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[4]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
-                        rpm4000.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[5]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
-                        rpm4500.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[6]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
-                        rpm5000.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[7]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
-                        rpm5500.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[8]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
-                        rpm6000.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[9]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
-                        rpm6500.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[10]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
-                        rpm7000.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[11]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
+                        rpm1500.Text = (Math.Round(a_block[0] / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);          //1500 rpm level                              
+                        rpm2000.Text = (Math.Round(a_block[1] / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);          //2000 rpm level
+                        rpm2500.Text = (Math.Round(a_block[2] / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);          //2500 rpm level
+                        rpm3000.Text = (Math.Round(a_block[3] / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
+                        rpm3500.Text = (Math.Round(a_block[4] / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
+                        rpm4000.Text = (Math.Round(a_block[5] / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
+                        rpm4500.Text = (Math.Round(a_block[6] / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
+                        rpm5000.Text = (Math.Round(a_block[7] / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
+                        rpm5500.Text = (Math.Round(a_block[8] / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
+                        rpm6000.Text = (Math.Round(a_block[9] / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
+                        rpm6500.Text = (Math.Round(a_block[10] / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
+                        rpm7000.Text = (Math.Round(a_block[11] / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
                         
-                        boost_limit_3rd.Text = (Math.Round(Convert.ToDouble(Convert.ToByte(TMAP_S1_7psi[13]).ToString(), CultureInfo.InvariantCulture) / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
+                        boost_limit_3rd.Text = (Math.Round(a_block[13] / correction, 1)).ToString("0.0.##", CultureInfo.InvariantCulture);
 
-                        fuel2500.Text = Convert.ToByte(TMAP_S1_7psi[14]).ToString();
-                        fuel3000.Text = Convert.ToByte(TMAP_S1_7psi[15]).ToString();
-                        fuel3500.Text =Convert.ToByte(TMAP_S1_7psi[16]).ToString();
-                        fuel4000.Text = Convert.ToByte(TMAP_S1_7psi[17]).ToString();
-                        fuel4500.Text = Convert.ToByte(TMAP_S1_7psi[18]).ToString();
-                        fuel5000.Text = Convert.ToByte(TMAP_S1_7psi[19]).ToString();
-                        fuel5500.Text = Convert.ToByte(TMAP_S1_7psi[20]).ToString();
-                        fuel6000.Text = Convert.ToByte(TMAP_S1_7psi[21]).ToString();
-                        fuel6500.Text = Convert.ToByte(TMAP_S1_7psi[22]).ToString(); 
-                        six_cyl_timing.Text = Convert.ToByte(TMAP_S1_7psi[23]).ToString();
+                        fuel2500.Text = a_block[14].ToString();
+                        fuel3000.Text = a_block[15].ToString();
+                        fuel3500.Text =a_block[16].ToString();
+                        fuel4000.Text = a_block[17].ToString();
+                        fuel4500.Text = a_block[18].ToString();
+                        fuel5000.Text = a_block[19].ToString();
+                        fuel5500.Text = a_block[20].ToString();
+                        fuel6000.Text = a_block[21].ToString();
+                        fuel6500.Text = a_block[22].ToString(); 
+                        six_cyl_timing.Text = a_block[23].ToString();
 
-                        cps1500.Text = Convert.ToByte(TMAP_S1_7psi[24]).ToString();
-                        cps2000.Text = Convert.ToByte(TMAP_S1_7psi[25]).ToString();
-                        cps2500.Text = Convert.ToByte(TMAP_S1_7psi[26]).ToString();
-                        cps3000.Text = Convert.ToByte(TMAP_S1_7psi[27]).ToString();
-                        cps3500.Text = Convert.ToByte(TMAP_S1_7psi[28]).ToString();
-                        cps4000.Text = Convert.ToByte(TMAP_S1_7psi[29]).ToString();
-                        cps4500.Text = Convert.ToByte(TMAP_S1_7psi[30]).ToString();
-                        cps5000.Text = Convert.ToByte(TMAP_S1_7psi[31]).ToString();
-                        cps5500.Text = Convert.ToByte(TMAP_S1_7psi[32]).ToString();
-                        cps6000.Text = Convert.ToByte(TMAP_S1_7psi[33]).ToString();
-                        cps6500.Text = Convert.ToByte(TMAP_S1_7psi[34]).ToString();
-                        cps7000.Text = Convert.ToByte(TMAP_S1_7psi[35]).ToString();
+                        cps1500.Text = a_block[24].ToString();
+                        cps2000.Text = a_block[25].ToString();
+                        cps2500.Text = a_block[26].ToString();
+                        cps3000.Text = a_block[27].ToString();
+                        cps3500.Text = a_block[28].ToString();
+                        cps4000.Text = a_block[29].ToString();
+                        cps4500.Text = a_block[30].ToString();
+                        cps5000.Text = a_block[31].ToString();
+                        cps5500.Text = a_block[32].ToString();
+                        cps6000.Text = a_block[33].ToString();
+                        cps6500.Text = a_block[34].ToString();
+                        cps7000.Text = a_block[35].ToString();
 
                     }
                     else if (encoding_type.Equals("n"))
@@ -727,7 +726,7 @@ namespace RENTERO
             chartfromarray(0);
         }
 
-        private void pauseToolStripMenuItem_Click2(object sender, EventArgs e)
+        private void stop_streaming(object sender, EventArgs e)
         {
             SERout("B");
             t2.Enabled = false;

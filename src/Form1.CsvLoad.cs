@@ -17,14 +17,13 @@ namespace RENTERO
             // rows, then data rows with one comma-separated sample each.
             string nb = "";
             string n;
-            string no = "";
-            string nc = "";
+            string options = "";
             string nd = "";
-            string ne = "";
+            string summary = "";
             int nf;
-            double ny = 0;
-            double nx = 0;
-            double nw = 0;
+            double timestamp = 0;
+            double last_time = 0;
+            double time = 0;
             // Logging and timer t2 are stopped first, so live data does not go into inDATA while
             // the file fills it.
             SERout("B");
@@ -32,34 +31,34 @@ namespace RENTERO
             t2.Enabled = false;
             try
             {
-                int nh = 0;
-                OpenFileDialog oo = new OpenFileDialog();
-                oo.Filter = "CSV files (*.csv)|*.csv|All files (*.*)|*.*";
-                oo.FilterIndex = 1;
-                oo.RestoreDirectory = true;
-                if (oo.ShowDialog() == DialogResult.OK)
+                int line_count = 0;
+                OpenFileDialog openFD = new OpenFileDialog();
+                openFD.Filter = "CSV files (*.csv)|*.csv|All files (*.*)|*.*";
+                openFD.FilterIndex = 1;
+                openFD.RestoreDirectory = true;
+                if (openFD.ShowDialog() == DialogResult.OK)
                 {
-                    FileStream np = new FileStream(oo.FileName, FileMode.Open, FileAccess.Read);
-                    StreamReader nq = new StreamReader(np);
+                    FileStream readInFile = new FileStream(openFD.FileName, FileMode.Open, FileAccess.Read);
+                    StreamReader reader = new StreamReader(readInFile);
 
-                    nb = nq.ReadLine();
+                    nb = reader.ReadLine();
                     // Only the first 10 lines are tried as the start of a settings block. The loop
                     // ends early at a line of 4 characters or fewer, or at one starting with
                     // "time", which is where the data rows begin.
-                    while ((nb != null) && ((nh++ < 10) && (nb.Length > 4) && !nb.Substring(0, 4).Equals("time")))
+                    while ((nb != null) && ((line_count++ < 10) && (nb.Length > 4) && !nb.Substring(0, 4).Equals("time")))
                     {
                         try
                         {
-                            nb = nq.ReadLine();
+                            nb = reader.ReadLine();
                             // This skips lines shorter than 4 characters and lines with no comma
                             // after the first character. It runs until the first settings row is
                             // found.
                             while ((nb.Length < 4) || (nb.IndexOf(",", 0) < 1))
-                                nb = nq.ReadLine();
+                                nb = reader.ReadLine();
                             // These are the positional fields of the first settings row. Indices 4
                             // and 15 are read but not shown, and the loop stops early once the
                             // line is used up.
-                            for (int ns = 0; (ns < 37) && !nb.Equals(""); ns++)
+                            for (int column = 0; (column < 37) && !nb.Equals(""); column++)
                             {
                                 if (nb.IndexOf(",", 0).Equals(-1))
                                 {
@@ -71,7 +70,7 @@ namespace RENTERO
                                     nd = nb.Substring(0, nb.IndexOf(",", 0));
                                     nb = nb.Substring(nb.IndexOf(",", 0) + 1);
                                 }
-                                switch (ns)
+                                switch (column)
                                 {
                                     case 0:
                                         JB4firmware.Text = nd;
@@ -186,15 +185,15 @@ namespace RENTERO
                                         break;
                                 }
                             }
-                            nb = nq.ReadLine();
+                            nb = reader.ReadLine();
                             // A line starting with "Boost" is skipped as well, along with short or
                             // commaless lines, before the second settings row.
                             while (!((nb.Length >= 4) && (nb.IndexOf(",", 0) >= 1)) || nb.StartsWith("Boost"))
-                                nb = nq.ReadLine();
+                                nb = reader.ReadLine();
                             // These are the fields of the second settings row, up to 33. Indices
                             // 12 and 25 are not shown. Index 8 goes through parse_fud, and its
                             // result is kept for the status text.
-                            for (int op = 0; (op < 33) && !nb.Equals(""); op++)
+                            for (int column = 0; (column < 33) && !nb.Equals(""); column++)
                             {
                                 if (nb.IndexOf(",", 0).Equals(-1))
                                 {
@@ -206,7 +205,7 @@ namespace RENTERO
                                     nd = nb.Substring(0, nb.IndexOf(",", 0));
                                     nb = nb.Substring(nb.IndexOf(",", 0) + 1);
                                 }
-                                switch (op)
+                                switch (column)
                                 {
                                     case 0:
                                         m1boostlimit.Text = nd;
@@ -233,7 +232,7 @@ namespace RENTERO
                                         boost_limit_3rd.Text = nd;
                                         break;
                                     case 8:
-                                        nc = parse_fud(nd);
+                                        options = parse_fud(nd);
                                         break;
                                     case 9:
                                         tmap_sensor.Text = nd;
@@ -305,8 +304,8 @@ namespace RENTERO
                             }
                             // This moves past short or commaless lines to the next candidate line
                             // for the outer loop test.
-                            nb = nq.ReadLine();
-                            while ((nb.Length < 4) || (nb.IndexOf(",", 0) < 1)) nb = nq.ReadLine();
+                            nb = reader.ReadLine();
+                            while ((nb.Length < 4) || (nb.IndexOf(",", 0) < 1)) nb = reader.ReadLine();
                         }
                         catch
                         {
@@ -314,19 +313,18 @@ namespace RENTERO
                     }
                     // The summary uses the values just parsed. It is shown in the title only after
                     // the rows load.
-                    ne = oo.FileName + " Firmware: " + JB4firmware.Text + ", FF: " + feed_forward.Text + ", OL: " +
-                         open_loop.Text + ", Options: " + nc + ", LS: " + last_safety.Text;
+                    summary = openFD.FileName + " Firmware: " + JB4firmware.Text + ", FF: " + feed_forward.Text + ", OL: " +
+                         open_loop.Text + ", Options: " + options + ", LS: " + last_safety.Text;
                     dataPOS = 0;
                     // This runs before the data rows are read.
                     setup_fud_prompts();
                     // At most 5000 rows are read into inDATA, and the rest of the file is ignored.
-                    while (!nq.EndOfStream && (dataPOS < 5000))
+                    while (!reader.EndOfStream && (dataPOS < inDATA.Length))
                     {
-                        nb = nq.ReadLine();
+                        nb = reader.ReadLine();
                         // Rows of 40 characters or less are skipped and do not use a slot.
                         if (!nb.Equals("") && (nb.Length > 40))
                         {
-                            no = nb;
                             try
                             {
                                 // The optional trailing columns are zeroed first. A short row then
@@ -349,17 +347,17 @@ namespace RENTERO
                                 nf = nb.IndexOf(",", 0);
                                 n = nb.Substring(0, nf);
                                 nb = nb.Substring(nf + 1);
-                                nw = Convert.ToDouble(n, CultureInfo.InvariantCulture);
+                                time = Convert.ToDouble(n, CultureInfo.InvariantCulture);
                                 // The timestamp is built up from deltas, so it never goes
                                 // backwards. A drop adds 1, and a rise adds the difference. Raw
                                 // times 10, 11, 2, 3.5 give 10, 11, 12, 13.5.
-                                if (nw < nx)
-                                    ny++;
-                                else ny += (nw - nx);
+                                if (time < last_time)
+                                    timestamp++;
+                                else timestamp += (time - last_time);
                                 // Later rows are compared against this row's raw time, so after a
                                 // drop each row again adds its real interval.
-                                nx = nw;
-                                inDATA[dataPOS].timestamp = ny;
+                                last_time = time;
+                                inDATA[dataPOS].timestamp = timestamp;
                                 nf = nb.IndexOf(",", 0);
                                 n = nb.Substring(0, nf);
                                 nb = nb.Substring(nf + 1);
@@ -680,10 +678,10 @@ namespace RENTERO
                             dataPOS++;
                         }
                     }
-                    nq.Close();
+                    reader.Close();
 
                     chartfromarray(0);
-                    status_update(ne);
+                    status_update(summary);
                 }
             }
             catch
@@ -856,8 +854,8 @@ namespace RENTERO
                 }
                 boost_SCALE = i;
                 // change the range for the boost axis on the chart
-                ((AxisY)((XYDiagram)(chartControl1.Diagram)).AxisY).WholeRange.MaxValue = boost_SCALE;
-                ((AxisY)((XYDiagram)(chartControl1.Diagram)).AxisY).VisualRange.MaxValue = boost_SCALE;
+                ((XYDiagram)(chartControl1.Diagram)).AxisY.WholeRange.MaxValue = boost_SCALE;
+                ((XYDiagram)(chartControl1.Diagram)).AxisY.VisualRange.MaxValue = boost_SCALE;
             }
             catch
             {
@@ -936,49 +934,49 @@ namespace RENTERO
 
         private void checkButton28_CheckedChanged(object sender, EventArgs e)
         {
-            int ky_stringlen = 4;
-            string ld_code;
-            string le_codes = "";
-            string ln_datatoparse;
+            int code_length = 4;
+            string lc_reply;
+            string lc_codes = "";
+            string lc_code;
 
             if (!Port1.IsOpen) if (!goOnline()) return;
 
             // These platforms return 6-character fault codes, and all others return 4.
             List<int> platform2byte = new List<int> {1, 2, 3, 7, 8, 10, 11, 12, 19, 41, 46, 48, 58, 63, 64, 65, 68, 24, 640};
             if (platform2byte.Contains(platform))
-                ky_stringlen = 6;
+                code_length = 6;
 
             // is the last array fill differnet ?
-            if (!current_code_array.Equals(ky_stringlen))
+            if (!current_code_array.Equals(code_length))
             {
                 // The code lookup table is rebuilt only when the code length changes.
-                fill_code_array(ky_stringlen);
-                current_code_array = ky_stringlen;
+                fill_code_array(code_length);
+                current_code_array = code_length;
             }
             code_readout.Text = "Checking codes...";
             code_readout.Refresh();
-            pauseToolStripMenuItem_Click2(null, null);
-                ld_code = read_string("G");
+            stop_streaming(null, null);
+                lc_reply = read_string("G");
                 // A reply of ";" means the module reported no codes. An empty reply means the read
                 // got nothing back.
-                if (ld_code.Equals(";"))
+                if (lc_reply.Equals(";"))
                 {
                     code_readout.Text = "No Codes Found";
                 }
-                else if (ld_code.Equals(""))
+                else if (lc_reply.Equals(""))
                     code_readout.Text = "Read Failed";
                 else
                 {
-                    // The reply is cut into fixed-width chunks of ky_stringlen. The loop stops
-                    // once ky_stringlen characters or fewer remain, so that tail is not looked up.
-                    for (; ld_code.Length > ky_stringlen; ld_code = ld_code.Substring(ky_stringlen))
+                    // The reply is cut into fixed-width chunks of code_length. The loop stops
+                    // once code_length characters or fewer remain, so that tail is not looked up.
+                    for (; lc_reply.Length > code_length; lc_reply = lc_reply.Substring(code_length))
                     {
-                        ln_datatoparse = ld_code.Substring(0, ky_stringlen);
-                        ln_datatoparse = ln_datatoparse.Trim(); // trim end CRs
-                        le_codes = (le_codes + search_code(ln_datatoparse) + Environment.NewLine);
+                        lc_code = lc_reply.Substring(0, code_length);
+                        lc_code = lc_code.Trim(); // trim end CRs
+                        lc_codes = (lc_codes + search_code(lc_code) + Environment.NewLine);
                         
                     }
-                    code_readout.Text = le_codes;
+                    code_readout.Text = lc_codes;
                 }
             
         }

@@ -16,17 +16,16 @@ namespace RENTERO
   public partial class Form1 : Form
   {
 
-    private void practice_write()
+    private void upload_firmware()
     {
 
-      string strggg;
+      string line;
       string strhex;
-      int deck_read;
-      int il;
-      int il_2nd;
-      int il_end;
-      int complete = 0;
-      int complete_2nd = 0;
+      int reply;
+      int start_block;
+      int end_block;
+      int checksum = 0;
+      int checksum_2nd = 0;
       int line_counter = 0;
       int line_counter_2nd = 0;
       int byte_count = 0;
@@ -34,69 +33,69 @@ namespace RENTERO
       int retries = 0;
 
       bool m1_firm = false;
-      bool uslessnotused = false;
+      bool m2_firm = false;
       bool done = false;
       int lineType = 0;
       int lineLength = 0;
-      int thislineLoad;
-      int lineType00 = 0;
-      int goto_program = 1;
+      int address;
+      int usa_record = 0;
+      int region = 1;
 
       // Both images start as 0xFF, so any address the file never writes still counts as 255 in the
       // checksum. The padding terms in both chip branches rely on this.
       byte[] m1_firmware = new byte[65536];
       byte[] m2_firmware = new byte[65536];
 
-      OpenFileDialog dialog2;
+      OpenFileDialog openFD;
 
-      for (int x = 0; x < 65536; x++)
+      for (int x = 0; x < m1_firmware.Length; x++)
       {
         m1_firmware[x] = 0xFF;
         m2_firmware[x] = 0xFF;
       }
 
-        pauseToolStripMenuItem_Click2(null, null);                              // STOP
+        stop_streaming(null, null);                              // STOP
         clearToolStripMenuItem_Click(null, null);                               // CLEAR
         MessageBox.Show("To upload firmware ignition/dash lights should be on but engine off. In some cases it may be necessary to use the AC power cord with your laptop to maintain connection throughout the upload process. If the upload process fails your RENTERO will be without firmware so do not attempt to operate the vehcile until you complete the firmware upload process.", "Firmware Upload Directions");
-          dialog2 = new OpenFileDialog();
-          dialog2.Filter = "RENTERO Firmware|*.hex;*.rentero|All files (*.*)|*.*";
-          dialog2.FilterIndex = 1;
-          dialog2.RestoreDirectory = true;
+          openFD = new OpenFileDialog();
+          openFD.Filter = "RENTERO Firmware|*.hex;*.rentero|All files (*.*)|*.*";
+          openFD.FilterIndex = 1;
+          openFD.RestoreDirectory = true;
 
-          if (dialog2.ShowDialog() == DialogResult.OK)
+          if (openFD.ShowDialog() == DialogResult.OK)
           {
-              FileStream readInFile = new FileStream(dialog2.FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+              FileStream readInFile = new FileStream(openFD.FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
               StreamReader reader = new System.IO.StreamReader(readInFile);
 
               while (!reader.EndOfStream)
               {
-                  strggg = reader.ReadLine();
-                  if (strggg.Contains("*** 2580")) { goto_program = 1; m1_firm = true; }
+                  line = reader.ReadLine();
+                  if (line.Contains("*** 2580")) { region = 1; m1_firm = true; }
                   // A file name containing 26K80 sends every later data record to the second
                   // image, even if no marker line is present.
-                  if (strggg.Contains("*** 26K80") || readInFile.Name.ToUpper().Contains("26K80")) { goto_program = 2; uslessnotused = true; }
+                  if (line.Contains("*** 26K80") || readInFile.Name.ToUpper().Contains("26K80")) { region = 2; m2_firm = true; }
 
-                  if (!strggg.StartsWith(":")) {} 
+                  if (!line.StartsWith(":")) {} 
                   else
                   {
 
                   // These are Intel HEX fields: the byte count is at characters 1-2, the 16-bit
                   // address at 3-6, the record type at 7-8, and the data starts at 9.
-                  lineLength = Convert.ToInt16(strggg.Substring(1, 2), 16);                        // Byte count
-                  thislineLoad = Convert.ToInt32(strggg.Substring(3, 4), 16);                        // Address
-                  lineType = Convert.ToInt16(strggg.Substring(7, 2), 16);                          // Record type
+                  lineLength = Convert.ToInt16(line.Substring(1, 2), 16);                        // Byte count
+                  address = Convert.ToInt32(line.Substring(3, 4), 16);                        // Address
+                  lineType = Convert.ToInt16(line.Substring(7, 2), 16);                          // Record type
 
                   // The USA check below is passed only when this exact record appears somewhere in
                   // the file.
-                  if (strggg.Equals(":020000000000FE")) { lineType00 = 1; }
+                  if (line.Equals(":020000000000FE")) { usa_record = 1; }
 
                   // Records below address 1024 (16 blocks of 64) are skipped. They are never
                   // uploaded and never counted in the checksum.
-                  if (thislineLoad > 1023)
+                  if (address > 1023)
                   {
 
                       if (lineLength > 0)
-                      { strhex = strggg.Substring(9, lineLength * 2); }
+                      { strhex = line.Substring(9, lineLength * 2); }
                       else { strhex = ""; }
 
                       // Only data records (type 0) are stored. Other record types only affect the
@@ -105,20 +104,20 @@ namespace RENTERO
                       {
                       for (int x = 0; x < lineLength; x++)
                       {
-                          if (goto_program == 1)
+                          if (region == 1)
                           {
-                          m1_firmware[thislineLoad + x] = (byte)Convert.ToInt32(strhex.Substring(x * 2, 2), 16);
+                          m1_firmware[address + x] = (byte)Convert.ToInt32(strhex.Substring(x * 2, 2), 16);
 
-                          complete += m1_firmware[thislineLoad + x];
-                          if (thislineLoad > line_counter) line_counter = thislineLoad;
+                          checksum += m1_firmware[address + x];
+                          if (address > line_counter) line_counter = address;
                           byte_count++;
                           }
-                          if (goto_program == 2)
+                          if (region == 2)
                           {
-                          m2_firmware[thislineLoad + x] = (byte)Convert.ToInt32(strhex.Substring(x * 2, 2), 16);
+                          m2_firmware[address + x] = (byte)Convert.ToInt32(strhex.Substring(x * 2, 2), 16);
 
-                          complete_2nd += m2_firmware[thislineLoad + x];
-                          if (thislineLoad > line_counter_2nd) line_counter_2nd = thislineLoad;
+                          checksum_2nd += m2_firmware[address + x];
+                          if (address > line_counter_2nd) line_counter_2nd = address;
                           byte_count_2nd++;
                           }
                           }
@@ -130,10 +129,10 @@ namespace RENTERO
               readInFile.Close(); 
               // readInFile is closed here, but Name still returns the path, so the checks below
               // can read it.
-              if ((lineType00.Equals(0)) && country.Text.Contains("States")) { MessageBox.Show("This firmware is not USA compliant", "Error Unable To Load"); }
+              if ((usa_record.Equals(0)) && country.Text.Contains("States")) { MessageBox.Show("This firmware is not USA compliant", "Error Unable To Load"); }
               else if (board_type==4 && !readInFile.Name.Contains("STAGE1")) { MessageBox.Show("This firmware is not compatible with a Stage1 system", "Error Unable To Load"); }
               else if (board_type == 15 && (!readInFile.Name.ToUpper().Contains("RENTERO") && !readInFile.Name.ToUpper().Contains("26K80"))) { MessageBox.Show("Requires 26K80 Firmware", "Error Unable To Load"); }
-              else if (readInFile.Name.ToUpper().Contains(".RENTERO") && (m1_firm.Equals(false) || uslessnotused.Equals(false))) { MessageBox.Show("Firmware file does not appear to have both chip versions", "Error Unable To Load"); }
+              else if (readInFile.Name.ToUpper().Contains(".RENTERO") && (m1_firm.Equals(false) || m2_firm.Equals(false))) { MessageBox.Show("Firmware file does not appear to have both chip versions", "Error Unable To Load"); }
               else
               {
 
@@ -146,48 +145,45 @@ namespace RENTERO
                   // to switch mode.
                   SERout("ZY");                                     // Enter write mode
                   System.Threading.Thread.Sleep(1500);                // Wait for response
-                  strggg = read_string("E");                          // Get chip type
+                  line = read_string("E");                          // Get chip type
 
                   // A reply containing Y2 selects the 26K80 region, whatever the file markers
                   // said.
-                  if (strggg.Contains("Y2"))                          // 26K80
+                  if (line.Contains("Y2"))                          // 26K80
                   {
-                      goto_program = 2; 				// Region = 2
-                      il_end = 2048;                      	// Size = 2048
-                      il = 32;                            // Start = 32
-                      il_2nd = 1020;                  	// End = 1020
-                      complete = complete_2nd;
+                      region = 2; 				// Region = 2
+                      start_block = 32;                            // Start = 32
+                      end_block = 1020;                  	// End = 1020
                       // This turns the highest record address into a count of 64-byte blocks past
                       // the start. For example, 32704 / 64 = 511, and 511 - 32 = 479.
-                      line_counter = Convert.ToInt16(line_counter_2nd / 64) - il;
+                      line_counter = line_counter_2nd / 64 - start_block;
                       // The 26K80 range is blocks 32 to 1019, so (1020 - 32) * 64 = 63232 bytes.
                       // Missing bytes add 255 each, as in the 2580 branch.
-                      complete = complete_2nd + (63232 - byte_count_2nd) * 255;
+                      checksum = checksum_2nd + (63232 - byte_count_2nd) * 255;
                       if (line_counter < 100) { MessageBox.Show("Invalid firmware file for 26K80 chipset, update failed"); return; }
                   }
                   else                                                // 2580
                   {
-                      goto_program = 1;							// Region = 1
-                      il_end = 1048;								// Size
-                      il = 16;								// Start
-                      il_2nd = 512;								// End
+                      region = 1;							// Region = 1
+                      start_block = 16;								// Start
+                      end_block = 512;								// End
                       // This is the same block count for the 2580. For example, a highest address
                       // of 32704 gives 511 - 16 = 495 blocks, which is the last index the upload
                       // loop waits for.
-                      line_counter = Convert.ToInt16(line_counter / 64) - il;
+                      line_counter = line_counter / 64 - start_block;
                       // This pads the sum for blocks 16 to 511: (512 - 16) * 64 = 31744 bytes.
                       // Each byte the file did not supply adds 255, which matches the 0xFF fill
                       // above.
-                      complete += (31744 - byte_count) * 255;
+                      checksum += (31744 - byte_count) * 255;
                       if (line_counter < 100) { MessageBox.Show("Invalid firmware file for 2580 chipset, update failed"); return; }
                   }
 
                 // The U command reports the erase result: 85 means erased and 88 means timeout.
                 // Any other value is shown as the status.
-                deck_read = read_single_byte("U");
+                reply = read_single_byte("U");
 
-                if (deck_read.Equals(88)) { MessageBox.Show("Delete Time Out. Firmware not erased on RENTERO."); }
-                else if (!deck_read.Equals(85)) { MessageBox.Show("Delete Failed. Status " + deck_read.ToString()); }
+                if (reply.Equals(88)) { MessageBox.Show("Delete Time Out. Firmware not erased on RENTERO."); }
+                else if (!reply.Equals(85)) { MessageBox.Show("Delete Failed. Status " + reply.ToString()); }
                 else
                 {
                   byte[] snd_arrayb;
@@ -196,14 +192,12 @@ namespace RENTERO
                   // USB = 64 Bytes 0-63
                   // BlueT = 16 Bytes 0-15
 
-                  int location = 0;
 
                   while (done == false)
                   {
-                      // location is read here and not used afterwards.
-                      location = read_single_byte("V");
+                      read_single_byte("V");
 
-                    for (int x = il; x < il_2nd; x++)
+                    for (int x = start_block; x < end_block; x++)
                     {
                       if (bluetooth_port.Equals(false))
                       {
@@ -211,20 +205,20 @@ namespace RENTERO
                       // between pairs. After the block, one reply byte is read.
                       for (int z = 0; z < 64; z+=2)
                       {
-                        if (goto_program.Equals(2))
+                        if (region.Equals(2))
                           Port1.Write(m2_firmware, (x * 64) + z, 2);
                         else
                           Port1.Write(m1_firmware, (x * 64) + z, 2);
 
                       System.Threading.Thread.Sleep(msDELAY);
                       }
-                          deck_read = read_single_byte("");
+                          reply = read_single_byte("");
                       }
                       else
                       {
                       // Over Bluetooth the block goes out as four 16-byte packets, and no reply
                       // byte is read here. The image is the chip's, as over USB.
-                      byte[] image = goto_program.Equals(2) ? m2_firmware : m1_firmware;
+                      byte[] image = region.Equals(2) ? m2_firmware : m1_firmware;
                       for (int z = 0; z < 64; z+=16) 
                       {
                           snd_arrayb[0] =  image[(x * 64) + z    ];
@@ -247,23 +241,23 @@ namespace RENTERO
                           }
                       }
 
-                      if (goto_program.Equals(2))
+                      if (region.Equals(2))
                       {
-                          status_update("Writing 26K80 " + (x - il).ToString() + "/" + (line_counter).ToString());
+                          status_update("Writing 26K80 " + (x - start_block).ToString() + "/" + (line_counter).ToString());
                       }
                       else
                       {
-                          status_update("Writing " + (x - il).ToString() + "/" + (line_counter).ToString());
+                          status_update("Writing " + (x - start_block).ToString() + "/" + (line_counter).ToString());
                       }
                         this.Refresh();
 
                     // A timeout reply (88) ends this pass early. done stays false, so the whole
-                    // upload restarts from block il.
-                    if (deck_read.Equals(88)) { break; }
+                    // upload restarts from block start_block.
+                    if (reply.Equals(88)) { break; }
 
-                        // x - il counts blocks sent in this pass. The upload is done once it
+                        // x - start_block counts blocks sent in this pass. The upload is done once it
                         // reaches the block count from the file.
-                        if ((x-il) >= line_counter) { done = true; break; }
+                        if ((x-start_block) >= line_counter) { done = true; break; }
                         }
 
                         if (done == false)
@@ -299,13 +293,13 @@ namespace RENTERO
                 // There are up to five attempts, 1 s apart, before the mismatch message.
                 while (v_try < 5)
                 {
-                  strggg = read_string("W");
-                  int w_pos = strggg.IndexOf("W");
+                  line = read_string("W");
+                  int w_pos = line.IndexOf("W");
                   // The reply is expected as "<number>W". w_pos must be above 0, so at least one
                   // digit comes before the W. A failed parse keeps the previous v.
-                  if (w_pos > 0) try { v = Convert.ToInt32(strggg.Substring(0, w_pos)); } catch { }
+                  if (w_pos > 0) try { v = Convert.ToInt32(line.Substring(0, w_pos)); } catch { }
 
-                  if (complete.Equals(v)) { v_match = true; break; }
+                  if (checksum.Equals(v)) { v_match = true; break; }
                   else 
                   {
                       v_try++;
@@ -314,7 +308,7 @@ namespace RENTERO
                   }
                 }
 
-                if (!v_match) MessageBox.Show("Failed Checksum Testing File:" + complete.ToString() + ", Read:" + v.ToString() + ", Delta:" + (complete - v).ToString(), "Error Unable To Load"); 
+                if (!v_match) MessageBox.Show("Failed Checksum Testing File:" + checksum.ToString() + ", Read:" + v.ToString() + ", Delta:" + (checksum - v).ToString(), "Error Unable To Load"); 
                 else
                 {
                   status_update("Rebooting RENTERO");
@@ -336,8 +330,8 @@ namespace RENTERO
   	// Read single byte reply
   	private int read_single_byte(string send)
   	{
-  		int zzzzz = 0;
-  		int zzz = 0;
+  		int reply = 0;
+  		int tries = 0;
 
   		try
   		{
@@ -347,7 +341,7 @@ namespace RENTERO
   			if (!send.Equals("")) SERout(send);
   
   			// Waits at most 75 * 20 ms = 1.5 s for a reply. After that it reads anyway.
-  			while (zzz++ < 75)
+  			while (tries++ < 75)
   			{
   				if (bluetooth_port.Equals(true) && byte_counter_end > 0) { break; }
   				if (Port1.BytesToRead > 0) { break; }
@@ -355,10 +349,10 @@ namespace RENTERO
   			}
   
   			// Over Bluetooth the first byte of byteIN is taken as the reply.
-  			if (bluetooth_port.Equals(true)) zzzzz = byteIN[0]; else zzzzz = Port1.ReadChar();
+  			if (bluetooth_port.Equals(true)) reply = byteIN[0]; else reply = Port1.ReadChar();
   			// No Bluetooth reply within the wait is a timeout, as a wired read that times out is.
   			if (bluetooth_port.Equals(true) && byte_counter_end.Equals(0)) { return 88; }
-  			return (zzzzz);
+  			return (reply);
   		}
   		catch {return 88; }
   	
@@ -396,13 +390,13 @@ namespace RENTERO
    	  {
 		if (bluetooth_port.Equals(true))
 		{
-		    byte[] strbk;
+		    byte[] reply;
 		    // The Bluetooth reply length is whatever byte_counter_end holds at this moment, so
 		    // bytes that arrive later are left out.
-		    strbk = new byte[byte_counter_end];
-			System.Buffer.BlockCopy(byteIN, 0, strbk, 0, (int)byte_counter_end);
+		    reply = new byte[byte_counter_end];
+			System.Buffer.BlockCopy(byteIN, 0, reply, 0, byte_counter_end);
 
-			return (System.Text.Encoding.ASCII.GetString(strbk));
+			return (System.Text.Encoding.ASCII.GetString(reply));
 		}
 		else
 		{
@@ -476,21 +470,21 @@ namespace RENTERO
         if (!MAP1valid()) { return; }
         status_update("Saving settings....");
 
-        double mm_conv_temp;
-        byte[] camfud = new byte[1];
+        double correction;
+        byte[] fud_byte = new byte[1];
         byte[] snd_array2;
         snd_array2 = new byte[100];
 
         snd_array2[0] = 82;								// "R"
 
-        pauseToolStripMenuItem_Click2(null, null);                      // STOP
+        stop_streaming(null, null);                      // STOP
 
 
         // This is the boost scale factor for the sensor type. It is applied only to the boost and
         // boost-limit fields.
-        if (tmap_sensor.Text.Equals("1")) mm_conv_temp = 7.045;
-        else if (tmap_sensor.Text.Equals("2")) mm_conv_temp = 5.909;
-        else mm_conv_temp = 10.0;
+        if (tmap_sensor.Text.Equals("1")) correction = 7.045;
+        else if (tmap_sensor.Text.Equals("2")) correction = 5.909;
+        else correction = 10.0;
 
         fud_bits[0] = fud_bit0.Checked;
         fud_bits[1] = fud_bit1.Checked;
@@ -500,40 +494,40 @@ namespace RENTERO
         fud_bits[5] = fud_bit5.Checked;
         fud_bits[6] = fud_bit6.Checked;
         fud_bits[7] = fud_bit7.Checked;
-        fud_bits.CopyTo(camfud, 0);
+        fud_bits.CopyTo(fud_byte, 0);
 
         try
         {
           // Values are rounded to an int and then cast to byte, so results above 255 wrap. For
           // example, 20 * 7.045 = 140.9 becomes 141.
-          snd_array2[ 1] = (byte)(Convert.ToInt32(Convert.ToDouble(rpm1500.Text,           CultureInfo.InvariantCulture) * mm_conv_temp));
-          snd_array2[ 2] = (byte)(Convert.ToInt32(Convert.ToDouble(rpm2000.Text,           CultureInfo.InvariantCulture) * mm_conv_temp));
-          snd_array2[ 3] = (byte)(Convert.ToInt32(Convert.ToDouble(rpm2500.Text,           CultureInfo.InvariantCulture) * mm_conv_temp));
-          snd_array2[ 4] = (byte)(Convert.ToInt32(Convert.ToDouble(rpm3000.Text,           CultureInfo.InvariantCulture) * mm_conv_temp));
-          snd_array2[ 5] = (byte)(Convert.ToInt32(Convert.ToDouble(rpm3500.Text,           CultureInfo.InvariantCulture) * mm_conv_temp));
-          snd_array2[ 6] = (byte)(Convert.ToInt32(Convert.ToDouble(rpm4000.Text,           CultureInfo.InvariantCulture) * mm_conv_temp));
-          snd_array2[ 7] = (byte)(Convert.ToInt32(Convert.ToDouble(rpm4500.Text,           CultureInfo.InvariantCulture) * mm_conv_temp));
-          snd_array2[ 8] = (byte)(Convert.ToInt32(Convert.ToDouble(rpm5000.Text,           CultureInfo.InvariantCulture) * mm_conv_temp));
-          snd_array2[ 9] = (byte)(Convert.ToInt32(Convert.ToDouble(rpm5500.Text,           CultureInfo.InvariantCulture) * mm_conv_temp));
-          snd_array2[10] = (byte)(Convert.ToInt32(Convert.ToDouble(rpm6000.Text,           CultureInfo.InvariantCulture) * mm_conv_temp));
-          snd_array2[11] = (byte)(Convert.ToInt32(Convert.ToDouble(rpm6500.Text,           CultureInfo.InvariantCulture) * mm_conv_temp));
-          snd_array2[12] = (byte)(Convert.ToInt32(Convert.ToDouble(rpm7000.Text,           CultureInfo.InvariantCulture) * mm_conv_temp));
-          snd_array2[13] = (byte)(Convert.ToInt32(Convert.ToDouble(m1boostlimit.Text,      CultureInfo.InvariantCulture) * mm_conv_temp));
+          snd_array2[ 1] = (byte)(Convert.ToInt32(Convert.ToDouble(rpm1500.Text,           CultureInfo.InvariantCulture) * correction));
+          snd_array2[ 2] = (byte)(Convert.ToInt32(Convert.ToDouble(rpm2000.Text,           CultureInfo.InvariantCulture) * correction));
+          snd_array2[ 3] = (byte)(Convert.ToInt32(Convert.ToDouble(rpm2500.Text,           CultureInfo.InvariantCulture) * correction));
+          snd_array2[ 4] = (byte)(Convert.ToInt32(Convert.ToDouble(rpm3000.Text,           CultureInfo.InvariantCulture) * correction));
+          snd_array2[ 5] = (byte)(Convert.ToInt32(Convert.ToDouble(rpm3500.Text,           CultureInfo.InvariantCulture) * correction));
+          snd_array2[ 6] = (byte)(Convert.ToInt32(Convert.ToDouble(rpm4000.Text,           CultureInfo.InvariantCulture) * correction));
+          snd_array2[ 7] = (byte)(Convert.ToInt32(Convert.ToDouble(rpm4500.Text,           CultureInfo.InvariantCulture) * correction));
+          snd_array2[ 8] = (byte)(Convert.ToInt32(Convert.ToDouble(rpm5000.Text,           CultureInfo.InvariantCulture) * correction));
+          snd_array2[ 9] = (byte)(Convert.ToInt32(Convert.ToDouble(rpm5500.Text,           CultureInfo.InvariantCulture) * correction));
+          snd_array2[10] = (byte)(Convert.ToInt32(Convert.ToDouble(rpm6000.Text,           CultureInfo.InvariantCulture) * correction));
+          snd_array2[11] = (byte)(Convert.ToInt32(Convert.ToDouble(rpm6500.Text,           CultureInfo.InvariantCulture) * correction));
+          snd_array2[12] = (byte)(Convert.ToInt32(Convert.ToDouble(rpm7000.Text,           CultureInfo.InvariantCulture) * correction));
+          snd_array2[13] = (byte)(Convert.ToInt32(Convert.ToDouble(m1boostlimit.Text,      CultureInfo.InvariantCulture) * correction));
           snd_array2[14] = (byte)(Convert.ToInt32(feed_forward.Text,  CultureInfo.InvariantCulture));
           snd_array2[15] = (byte)(Convert.ToInt32(meth_trigger.Text,  CultureInfo.InvariantCulture));
-          snd_array2[16] = (byte)(Convert.ToInt32(Convert.ToDouble(boost_limit_1st.Text,   CultureInfo.InvariantCulture) * mm_conv_temp));
+          snd_array2[16] = (byte)(Convert.ToInt32(Convert.ToDouble(boost_limit_1st.Text,   CultureInfo.InvariantCulture) * correction));
           snd_array2[17] = (byte)(Convert.ToInt32(future_use_a.Text,  CultureInfo.InvariantCulture));
           snd_array2[18] = (byte)(Convert.ToInt32(m1lagfix.Text,      CultureInfo.InvariantCulture));
-          // Only the first byte of camfud goes into the packet.
-          snd_array2[19] = camfud[0];
+          // Only the first byte of fud_byte goes into the packet.
+          snd_array2[19] = fud_byte[0];
           snd_array2[20] = (byte)(Convert.ToInt32(m1pidgain.Text,     CultureInfo.InvariantCulture));
           snd_array2[21] = (byte)(Convert.ToInt32(open_loop.Text,     CultureInfo.InvariantCulture));
           snd_array2[22] = (byte)(Convert.ToInt32(m1throttle.Text,    CultureInfo.InvariantCulture));
-          snd_array2[23] = (byte)(Convert.ToInt32(Convert.ToDouble(boost_limit_2nd.Text,   CultureInfo.InvariantCulture) * mm_conv_temp));
+          snd_array2[23] = (byte)(Convert.ToInt32(Convert.ToDouble(boost_limit_2nd.Text,   CultureInfo.InvariantCulture) * correction));
           snd_array2[24] = (byte)(Convert.ToInt32(meth_safety.Text,   CultureInfo.InvariantCulture));
           // The sensor type itself is sent so the module uses the same scale as above.
           snd_array2[25] = (byte)(Convert.ToInt32(tmap_sensor.Text,   CultureInfo.InvariantCulture));
-          snd_array2[26] = (byte)(Convert.ToInt32(Convert.ToDouble(boost_limit_3rd.Text,   CultureInfo.InvariantCulture) * mm_conv_temp));
+          snd_array2[26] = (byte)(Convert.ToInt32(Convert.ToDouble(boost_limit_3rd.Text,   CultureInfo.InvariantCulture) * correction));
           snd_array2[27] = (byte)(Convert.ToInt32(fuel2500.Text,      CultureInfo.InvariantCulture));
           snd_array2[28] = (byte)(Convert.ToInt32(fuel3000.Text,      CultureInfo.InvariantCulture));
           snd_array2[29] = (byte)(Convert.ToInt32(fuel3500.Text,      CultureInfo.InvariantCulture));
@@ -565,7 +559,7 @@ namespace RENTERO
         }
 
         // The # marker must stay at index 49, because 50 bytes are sent.
-        snd_array2[49] = (byte)35;						// Write data "#" end marker
+        snd_array2[49] = 35;						// Write data "#" end marker
 
         SERoutBYTES(snd_array2, 50);
 

@@ -33,13 +33,13 @@ namespace RENTERO
 			// other text gives 25. The platform test also yields 25, so for now the platform value
 			// does not change the result.
 			if(tmap_sensor.Text.Equals("1"))
-				gtest = Convert.ToDecimal("36.1", System.Globalization.CultureInfo.InvariantCulture);
+				gtest = 36.1M;
 			else if(tmap_sensor.Text.Equals("2"))
-				gtest = Convert.ToDecimal("43");
+				gtest = 43M;
 			else if(platform == 10 || platform == 32 ||
 				   platform == 5)
-				gtest = Convert.ToDecimal("25");
-			else gtest = Convert.ToDecimal("25");
+				gtest = 25M;
+			else gtest = 25M;
 						
 			// Text that is empty or not a number reads as -1, below every range here, so it gets
 			// that field's range message. Invariant culture means a dot is always the decimal
@@ -433,7 +433,7 @@ namespace RENTERO
 		}
 		/// <summary>
 		/// Connects first if the port is closed. If going online fails the load is abandoned, so
-		/// practice_write never runs on a closed port from this path.
+		/// upload_firmware never runs on a closed port from this path.
 		/// </summary>
 		void loadMapToolStripMenuItem_Click(object sender, EventArgs e)
 		{
@@ -441,7 +441,7 @@ namespace RENTERO
 				if(!goOnline())
 					return;
 			}
-			practice_write();
+			upload_firmware();
 		}
 		/// <summary>
 		/// The result of goOnline is ignored here, and any failure is left to goOnline to report.

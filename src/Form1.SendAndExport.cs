@@ -27,32 +27,32 @@ namespace RENTERO
 
                 // The frame is the 0x54 start byte, 24 data bytes and the 0x24 end byte at index
                 // 25. Only the first 26 of the 100 bytes are ever sent.
-                Byte[] rom_lines = new Byte[100];
-                Byte[] tempbyte = new Byte[1];
+                Byte[] frame = new Byte[100];
+                Byte[] e85_byte = new Byte[1];
 
-                rom_lines[0] = 0x54;
+                frame[0] = 0x54;
 
                 // Pressure entered by the user is multiplied by this factor before it is sent. The
                 // factor depends on the TMAP sensor type: "1" gives 7.045, "2" gives 5.909, and
                 // any other text gives 10.
-                double ctemp_boost = 0;
+                double correction = 0;
 
                 // Logging is paused before the frame is written, so incoming log traffic does not
                 // interleave with the settings bytes on the port.
-                pauseToolStripMenuItem_Click2(null,null);
+                stop_streaming(null,null);
   
                 //tmap sensor
                 if (tmap_sensor.Text.Equals("1"))
                 {
-                    ctemp_boost = 7.045;
+                    correction = 7.045;
                 }
                 else if (tmap_sensor.Text.Equals("2"))
                 {
-                    ctemp_boost = 5.909;
+                    correction = 5.909;
                 }
                 else
                 {
-                    ctemp_boost = 10;
+                    correction = 10;
                 }
    
                 
@@ -77,49 +77,49 @@ namespace RENTERO
                     e85_bits[6] = e85_bit6.Checked;
                     e85_bits[7] = e85_bit7.Checked;
                 
-                // tempbyte gets the packed E85 option byte. It is placed in two slots of the
+                // e85_byte gets the packed E85 option byte. It is placed in two slots of the
                 // frame.
-                e85_bits.CopyTo(tempbyte, 0);
+                e85_bits.CopyTo(e85_byte, 0);
 
                 // Each field takes two bytes from WordToBytes. For example, with sensor "1", 10
                 // psi becomes 10 * 7.045 = 70.45. Convert.ToInt32 rounds that to the nearest
                 // integer, so 70 is sent. Values that are not numbers throw here and go to the
                 // catch.
-                rom_lines[1] = WordToBytes(Convert.ToInt32(Convert.ToDouble(n1minpsi.Text, CultureInfo.InvariantCulture) * ctemp_boost))[0];
-                rom_lines[2] = WordToBytes(Convert.ToInt32(Convert.ToDouble(n1minpsi.Text, CultureInfo.InvariantCulture) * ctemp_boost))[1];
+                frame[1] = WordToBytes(Convert.ToInt32(Convert.ToDouble(n1minpsi.Text, CultureInfo.InvariantCulture) * correction))[0];
+                frame[2] = WordToBytes(Convert.ToInt32(Convert.ToDouble(n1minpsi.Text, CultureInfo.InvariantCulture) * correction))[1];
 
 
                 // All integer fields are parsed with the invariant culture, so the text must be
                 // plain digits with an optional sign. Any other text throws.
-                rom_lines[3] = WordToBytes(Convert.ToInt32(n1enabled.Text, CultureInfo.InvariantCulture))[0];
-                rom_lines[4] = WordToBytes(Convert.ToInt32(n1enabled.Text, CultureInfo.InvariantCulture))[1];
+                frame[3] = WordToBytes(Convert.ToInt32(n1enabled.Text, CultureInfo.InvariantCulture))[0];
+                frame[4] = WordToBytes(Convert.ToInt32(n1enabled.Text, CultureInfo.InvariantCulture))[1];
                 // Slots 5 and 6 both carry the same packed E85 byte.
-                rom_lines[5] = tempbyte[0];
-                rom_lines[6] = tempbyte[0];
-                rom_lines[7] = WordToBytes(Convert.ToInt32(n1minrpm.Text, CultureInfo.InvariantCulture))[0];
-                rom_lines[8] = WordToBytes(Convert.ToInt32(n1minrpm.Text, CultureInfo.InvariantCulture))[1];
+                frame[5] = e85_byte[0];
+                frame[6] = e85_byte[0];
+                frame[7] = WordToBytes(Convert.ToInt32(n1minrpm.Text, CultureInfo.InvariantCulture))[0];
+                frame[8] = WordToBytes(Convert.ToInt32(n1minrpm.Text, CultureInfo.InvariantCulture))[1];
 
-                rom_lines[9] = WordToBytes(Convert.ToInt32(n1maxrpm.Text, CultureInfo.InvariantCulture))[0];
-                rom_lines[10] = WordToBytes(Convert.ToInt32(n1maxrpm.Text, CultureInfo.InvariantCulture))[1];
-                rom_lines[11] = WordToBytes(Convert.ToInt32(n1ramprate.Text, CultureInfo.InvariantCulture))[0];
-                rom_lines[12] = WordToBytes(Convert.ToInt32(n1ramprate.Text, CultureInfo.InvariantCulture))[1];
+                frame[9] = WordToBytes(Convert.ToInt32(n1maxrpm.Text, CultureInfo.InvariantCulture))[0];
+                frame[10] = WordToBytes(Convert.ToInt32(n1maxrpm.Text, CultureInfo.InvariantCulture))[1];
+                frame[11] = WordToBytes(Convert.ToInt32(n1ramprate.Text, CultureInfo.InvariantCulture))[0];
+                frame[12] = WordToBytes(Convert.ToInt32(n1ramprate.Text, CultureInfo.InvariantCulture))[1];
 
-                rom_lines[13] = WordToBytes(Convert.ToInt32(virtual_ff_offset.Text, CultureInfo.InvariantCulture))[0];
-                rom_lines[14] = WordToBytes(Convert.ToInt32(virtual_ff_offset.Text, CultureInfo.InvariantCulture))[1];
+                frame[13] = WordToBytes(Convert.ToInt32(virtual_ff_offset.Text, CultureInfo.InvariantCulture))[0];
+                frame[14] = WordToBytes(Convert.ToInt32(virtual_ff_offset.Text, CultureInfo.InvariantCulture))[1];
 
-                rom_lines[15] = WordToBytes(Convert.ToInt32(m1methhard.Text, CultureInfo.InvariantCulture))[0];
-                rom_lines[16] = WordToBytes(Convert.ToInt32(m1methhard.Text, CultureInfo.InvariantCulture))[1];
-                rom_lines[17] = WordToBytes(Convert.ToInt32(methrange.Text, CultureInfo.InvariantCulture))[0];
-                rom_lines[18] = WordToBytes(Convert.ToInt32(methrange.Text, CultureInfo.InvariantCulture))[1];
+                frame[15] = WordToBytes(Convert.ToInt32(m1methhard.Text, CultureInfo.InvariantCulture))[0];
+                frame[16] = WordToBytes(Convert.ToInt32(m1methhard.Text, CultureInfo.InvariantCulture))[1];
+                frame[17] = WordToBytes(Convert.ToInt32(methrange.Text, CultureInfo.InvariantCulture))[0];
+                frame[18] = WordToBytes(Convert.ToInt32(methrange.Text, CultureInfo.InvariantCulture))[1];
 
-                rom_lines[19] = WordToBytes(Convert.ToInt32(n1mingear.Text, CultureInfo.InvariantCulture))[0];
-                rom_lines[20] = WordToBytes(Convert.ToInt32(n1mingear.Text, CultureInfo.InvariantCulture))[1];
+                frame[19] = WordToBytes(Convert.ToInt32(n1mingear.Text, CultureInfo.InvariantCulture))[0];
+                frame[20] = WordToBytes(Convert.ToInt32(n1mingear.Text, CultureInfo.InvariantCulture))[1];
 
-                rom_lines[21] = WordToBytes(Convert.ToInt32(n1minafr.Text, CultureInfo.InvariantCulture))[0];
-                rom_lines[22] = WordToBytes(Convert.ToInt32(n1minafr.Text, CultureInfo.InvariantCulture))[1];
+                frame[21] = WordToBytes(Convert.ToInt32(n1minafr.Text, CultureInfo.InvariantCulture))[0];
+                frame[22] = WordToBytes(Convert.ToInt32(n1minafr.Text, CultureInfo.InvariantCulture))[1];
 
-                rom_lines[23] = WordToBytes(Convert.ToInt32(n1minadvance.Text, CultureInfo.InvariantCulture))[0];
-                rom_lines[24] = WordToBytes(Convert.ToInt32(n1minadvance.Text, CultureInfo.InvariantCulture))[1];
+                frame[23] = WordToBytes(Convert.ToInt32(n1minadvance.Text, CultureInfo.InvariantCulture))[0];
+                frame[24] = WordToBytes(Convert.ToInt32(n1minadvance.Text, CultureInfo.InvariantCulture))[1];
                 }
                 catch
                 {
@@ -127,10 +127,10 @@ namespace RENTERO
                     return;
                 }
                 // The end marker and the send happen only once every field has converted.
-                rom_lines[25] = 0x24;
+                frame[25] = 0x24;
                 // Bytes are sent one at a time, so sending 26 bytes costs 26 times msDELAY2 in
                 // sleep.
-                SERoutBYTES(rom_lines, 26);
+                SERoutBYTES(frame, 26);
                 status_update("WMI/E85 Settings Saved!");
             }
         }
@@ -254,10 +254,10 @@ namespace RENTERO
 
 
 
-        // SAVE TO FILE FEATURE
+        // Firmware upload
         private void loadToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            practice_write();
+            upload_firmware();
         }
 
  
@@ -272,8 +272,8 @@ namespace RENTERO
             try
             {
                 String CSV = "";
-                Byte[] tempbyte = new Byte[1];
-                Byte[] tempbyte2 = new Byte[1];
+                Byte[] e85_byte = new Byte[1];
+                Byte[] fud_byte = new Byte[1];
                 if (ll_logging_active)
                 {
                     // Logging is paused first, so dataPOS and inDATA do not change while they are
@@ -308,51 +308,51 @@ namespace RENTERO
 
                     // The E85 and FUD option bytes are packed from their bit arrays so they can be
                     // written as bit lists like "0_2_ON".
-                    e85_bits.CopyTo(tempbyte, 0);
-                    fud_bits.CopyTo(tempbyte2, 0);
+                    e85_bits.CopyTo(e85_byte, 0);
+                    fud_bits.CopyTo(fud_byte, 0);
                     writer_first.WriteLine("Firmware,Interface,RENTERO_MAC_Address,TMAP_V,Learned_Ign,DWP,MethTriggerMode,FF,MethSafeMode,MethAdd,MethScale,MethPSI,VIN,E85_Setup,VFF_Offset,,fuel_30,fuel_35,fuel_40,fuel_45,fuel_50,fuel_55,fuel_60,fuel_65,fuel_70,map6_15,map6_20,map6_25,map6_30,map6_35,map6_40,map6_45,map6_50,map6_55,map6_60,map6_65,map6_70");
-                    CSV = JB4firmware.Text + "," + JB4interface.Text + "," + (JB4address.Text).ToString(CultureInfo.InvariantCulture) + "," + (ambientv.Text).ToString(CultureInfo.InvariantCulture)
-                        + "," + (avgigndrop.Text).ToString(CultureInfo.InvariantCulture) + "," + (m1lagfix.Text).ToString(CultureInfo.InvariantCulture) + "," + (meth_trigger.Text).ToString(CultureInfo.InvariantCulture)
-                        + "," + (feed_forward.Text).ToString(CultureInfo.InvariantCulture) + "," + (meth_safety.Text).ToString(CultureInfo.InvariantCulture)
-                        + "," + (m1methhard.Text).ToString(CultureInfo.InvariantCulture) + "," + (methrange.Text).ToString(CultureInfo.InvariantCulture)
-                        + "," + (n1minpsi.Text).ToString(CultureInfo.InvariantCulture);
+                    CSV = JB4firmware.Text + "," + JB4interface.Text + "," + JB4address.Text + "," + ambientv.Text
+                        + "," + avgigndrop.Text + "," + m1lagfix.Text + "," + meth_trigger.Text
+                        + "," + feed_forward.Text + "," + meth_safety.Text
+                        + "," + m1methhard.Text + "," + methrange.Text
+                        + "," + n1minpsi.Text;
                     // The fuel row ends with nine values (fuel2500 to fuel6500), matching fuel_30
                     // to fuel_70 in the header. The rpm row ends with twelve values (rpm1500 to
                     // rpm7000), matching map6_15 to map6_70.
-                    CSV = CSV + "," + vin.Text.ToString() + "," + convert_to_bits(tempbyte[0].ToString()) + "," + virtual_ff_offset.Text
-                        + ",," + (fuel2500.Text).ToString(CultureInfo.InvariantCulture) + "," + (fuel3000.Text).ToString(CultureInfo.InvariantCulture)
-                        + "," + (fuel3500.Text).ToString(CultureInfo.InvariantCulture) + "," + (fuel4000.Text).ToString(CultureInfo.InvariantCulture)
-                        + "," + (fuel4500.Text).ToString(CultureInfo.InvariantCulture) + "," + (fuel5000.Text).ToString(CultureInfo.InvariantCulture)
-                        + "," + (fuel5500.Text).ToString(CultureInfo.InvariantCulture) + "," + (fuel6000.Text).ToString(CultureInfo.InvariantCulture)
-                        + "," + (fuel6500.Text).ToString(CultureInfo.InvariantCulture);
+                    CSV = CSV + "," + vin.Text + "," + convert_to_bits(e85_byte[0].ToString()) + "," + virtual_ff_offset.Text
+                        + ",," + fuel2500.Text + "," + fuel3000.Text
+                        + "," + fuel3500.Text + "," + fuel4000.Text
+                        + "," + fuel4500.Text + "," + fuel5000.Text
+                        + "," + fuel5500.Text + "," + fuel6000.Text
+                        + "," + fuel6500.Text;
 
-                    CSV = CSV + "," + (rpm1500.Text).ToString(CultureInfo.InvariantCulture) + "," + (rpm2000.Text).ToString(CultureInfo.InvariantCulture)
-                        + "," + (rpm2500.Text).ToString(CultureInfo.InvariantCulture) + "," + (rpm3000.Text).ToString(CultureInfo.InvariantCulture)
-                        + "," + (rpm3500.Text).ToString(CultureInfo.InvariantCulture) + "," + (rpm4000.Text).ToString(CultureInfo.InvariantCulture)
-                        + "," + (rpm4500.Text).ToString(CultureInfo.InvariantCulture) + "," + (rpm5000.Text).ToString(CultureInfo.InvariantCulture)
-                        + "," + (rpm5500.Text).ToString(CultureInfo.InvariantCulture) + "," + (rpm6000.Text).ToString(CultureInfo.InvariantCulture)
-                        + "," + (rpm6500.Text).ToString(CultureInfo.InvariantCulture) + "," + (rpm7000.Text).ToString(CultureInfo.InvariantCulture);
+                    CSV = CSV + "," + rpm1500.Text + "," + rpm2000.Text
+                        + "," + rpm2500.Text + "," + rpm3000.Text
+                        + "," + rpm3500.Text + "," + rpm4000.Text
+                        + "," + rpm4500.Text + "," + rpm5000.Text
+                        + "," + rpm5500.Text + "," + rpm6000.Text
+                        + "," + rpm6500.Text + "," + rpm7000.Text;
 
                     writer_first.WriteLine(CSV);
 
                     writer_first.WriteLine("BoostSafety,PID Gain,AutoShiftRed,Fuel_OL,FUA,1st_limiter,2nd_limiter,3rd_limiter,Options,N20_TMAP,6CylMode,LastSafety,,duty_15,duty_20,duty_25,duty_30,duty_35,duty_40,duty_45,duty_50,duty_55,duty_60,duty_65,duty_70,,et_enabled,et_n1minrpm,et_n1maxrpm,et_n1ramprate,et_n1mingear,et_n1minadv,et_n1minafr");
 
-                    CSV = (m1boostlimit.Text).ToString(CultureInfo.InvariantCulture) + "," + (m1pidgain.Text).ToString(CultureInfo.InvariantCulture) + "," + (m1throttle.Text).ToString(CultureInfo.InvariantCulture)+ "," + (open_loop.Text).ToString(CultureInfo.InvariantCulture)
-                        + "," + (future_use_a.Text).ToString(CultureInfo.InvariantCulture) + "," + (boost_limit_1st.Text).ToString(CultureInfo.InvariantCulture) + "," + (boost_limit_2nd.Text).ToString(CultureInfo.InvariantCulture)
-                        + "," + (boost_limit_3rd.Text).ToString(CultureInfo.InvariantCulture) + "," + convert_to_bits(tempbyte2[0].ToString())+ "," + (tmap_sensor.Text).ToString(CultureInfo.InvariantCulture)
-                        + "," + (six_cyl_timing.Text).ToString(CultureInfo.InvariantCulture) + "," + (last_safety.Text).ToString(CultureInfo.InvariantCulture);
+                    CSV = m1boostlimit.Text + "," + m1pidgain.Text + "," + m1throttle.Text+ "," + open_loop.Text
+                        + "," + future_use_a.Text + "," + boost_limit_1st.Text + "," + boost_limit_2nd.Text
+                        + "," + boost_limit_3rd.Text + "," + convert_to_bits(fud_byte[0].ToString())+ "," + tmap_sensor.Text
+                        + "," + six_cyl_timing.Text + "," + last_safety.Text;
 
-                    CSV = CSV + ",," + (cps1500.Text).ToString(CultureInfo.InvariantCulture) + "," + (cps2000.Text).ToString(CultureInfo.InvariantCulture)
-                        + "," + (cps2500.Text).ToString(CultureInfo.InvariantCulture) + "," + (cps3000.Text).ToString(CultureInfo.InvariantCulture)
-                        + "," + (cps3500.Text).ToString(CultureInfo.InvariantCulture) + "," + (cps4000.Text).ToString(CultureInfo.InvariantCulture)
-                        + "," + (cps4500.Text).ToString(CultureInfo.InvariantCulture) + "," + (cps5000.Text).ToString(CultureInfo.InvariantCulture)
-                        + "," + (cps5500.Text).ToString(CultureInfo.InvariantCulture) + "," + (cps6000.Text).ToString(CultureInfo.InvariantCulture)
-                        + "," + (cps6500.Text).ToString(CultureInfo.InvariantCulture) + "," + (cps7000.Text).ToString(CultureInfo.InvariantCulture);
+                    CSV = CSV + ",," + cps1500.Text + "," + cps2000.Text
+                        + "," + cps2500.Text + "," + cps3000.Text
+                        + "," + cps3500.Text + "," + cps4000.Text
+                        + "," + cps4500.Text + "," + cps5000.Text
+                        + "," + cps5500.Text + "," + cps6000.Text
+                        + "," + cps6500.Text + "," + cps7000.Text;
 
-                    CSV = CSV + ",," + (n1enabled.Text).ToString(CultureInfo.InvariantCulture) + "," + (n1minrpm.Text).ToString(CultureInfo.InvariantCulture)
-                        + "," + (n1maxrpm.Text).ToString(CultureInfo.InvariantCulture) + "," + (n1ramprate.Text).ToString(CultureInfo.InvariantCulture)
-                        + "," + (n1mingear.Text).ToString(CultureInfo.InvariantCulture) + "," + (n1minadvance.Text).ToString(CultureInfo.InvariantCulture)
-                        + "," + (n1minafr.Text).ToString(CultureInfo.InvariantCulture);
+                    CSV = CSV + ",," + n1enabled.Text + "," + n1minrpm.Text
+                        + "," + n1maxrpm.Text + "," + n1ramprate.Text
+                        + "," + n1mingear.Text + "," + n1minadvance.Text
+                        + "," + n1minafr.Text;
 
 
 
@@ -440,11 +440,11 @@ namespace RENTERO
         {
             try
             {
-                Byte _2;
+                Byte _;
                 // The input can be either a raw byte value or a bit list written by
                 // convert_to_bits. Numbers are turned into the list form first, so both forms set
                 // the checkboxes the same way.
-                if (Byte.TryParse(input, NumberStyles.Integer, null, out _2))
+                if (Byte.TryParse(input, NumberStyles.Integer, null, out _))
                 {
                     input = convert_to_bits(input);
                 }
